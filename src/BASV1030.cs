@@ -494,7 +494,6 @@ namespace torrelio
         private BaseTextBox baseTextBox6;
         private BaseLabel baseLabel3;
         private CodeListButton codeListButton23;
-        private System.ComponentModel.IContainer components = null;
         #endregion
     }
 }

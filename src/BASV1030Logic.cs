@@ -501,7 +501,7 @@ namespace torrelio
                 String _name = Path.GetFileName("BASV1030_send_" + getSessionString("send_no") + "_" + Path.GetFileName(DbUtil.getDbString(item["file_name"])));
                 String _path = path + _name;
                 Object oStamp = item["file_image"];
-                if (ImageUtil.outputImageFile(_path, oStamp))
+                if (outputImageFile(_path, oStamp))
                 {
                     ProcessStartInfo proc = new ProcessStartInfo();
                     proc.FileName = _path;
@@ -771,7 +771,7 @@ namespace torrelio
 
                 //データを展開
                 Object oStamp = ((Hashtable)this.selectScriptList("getDocs")[0])["file_image"];
-                if (ImageUtil.outputImageFile(fName, oStamp))
+                if (outputImageFile(fName, oStamp))
                 {
                     //Win関連付けで展開したファイルを起動
                     ProcessStartInfo proc = new ProcessStartInfo();
@@ -953,10 +953,14 @@ namespace torrelio
                     setGroupVisible("rymd", true);
 
                     string nowDate = getNowDate();
-                    // The default of 7 is overwritten by TryParse, which sets add to 0 on a
-                    // non-numeric setting; a setting of 30 starts the range 30 days before today.
+                    // A setting of 30 starts the range 30 days before today; a non-numeric
+                    // setting keeps the default of 7.
                     int add = 7;
-                    Int32.TryParse(datasetVal , out add);
+                    int days;
+                    if (Int32.TryParse(datasetVal , out days))
+                    {
+                        add = days;
+                    }
                     setFieldString("syori_ymd_fr", getAddDate(nowDate, - add));
                 }
                 // Copies the start date into the syori_ymd_fr_d field and the session so that both
