@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace torrelio
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// App.config のデータベースに接続し、login_id のセッションを開いて仕入先マスタを表示する
