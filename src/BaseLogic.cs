@@ -52,6 +52,7 @@ namespace torrelio
                 foreach (XmlElement c in g.SelectNodes("column"))
                 {
                     DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn();
+                    col.CellTemplate = new BaseGridCell();
                     col.Name = c.GetAttribute("name");
                     col.HeaderText = c.GetAttribute("header");
                     col.Width = c.HasAttribute("width") ? int.Parse(c.GetAttribute("width")) : 100;
@@ -201,7 +202,7 @@ namespace torrelio
         {
             BaseGrid g = (BaseGrid)thisForm.getControl(gridName);
             DataTable t = query(script.SelectSingleNode("/script/grid[@name='" + gridName + "']/select").InnerText, null);
-            g.Rows.Clear();
+            g.clear();
             foreach (DataRow r in t.Rows)
             {
                 DataGridViewRow row = g.Rows[g.Rows.Add()];

@@ -386,6 +386,13 @@ namespace torrelio
         public void clear()
         {
             Rows.Clear();
+            if (AllowUserToAddRows && NewRowIndex >= 0)
+            {
+                foreach (DataGridViewCell c in Rows[NewRowIndex].Cells)
+                {
+                    c.Value = null;
+                }
+            }
             showCount();
         }
 
@@ -434,7 +441,6 @@ namespace torrelio
             base.OnCellDoubleClick(e);
             if (e.RowIndex >= 0)
             {
-                CurrentCell = Rows[e.RowIndex].Cells[CurrentCell == null ? e.ColumnIndex : CurrentCell.ColumnIndex];
                 raiseSelectRow(e.RowIndex);
             }
         }
@@ -456,6 +462,28 @@ namespace torrelio
                 return;
             }
             base.OnKeyDown(e);
+        }
+    }
+
+    /// <summary>
+    /// 一覧の文字セル。新規行に入れた値も保持する(Mono の DataGridView は新規行の値を捨てるため)
+    /// </summary>
+    public class BaseGridCell : DataGridViewTextBoxCell
+    {
+        private object newRowValue;
+
+        protected override object GetValue(int rowIndex)
+        {
+            return OwningRow != null && OwningRow.IsNewRow ? newRowValue : base.GetValue(rowIndex);
+        }
+
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            if (OwningRow != null && OwningRow.IsNewRow)
+            {
+                newRowValue = value;
+            }
+            return base.SetValue(rowIndex, value);
         }
     }
 

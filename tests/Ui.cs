@@ -110,10 +110,39 @@ namespace torrelio.Tests
             call(f.getControl(name), "OnKeyDown", new KeyEventArgs(Keys.Enter));
         }
 
-        /// <summary>Double-clicks a row of a grid.</summary>
+        /// <summary>Double-clicks the first shown cell of a grid row.</summary>
         protected static void choose(BaseEntryForm f, string grid, int row)
         {
-            call(f.getControl(grid), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, row));
+            BaseGrid g = (BaseGrid)f.getControl(grid);
+            int col = 0;
+            while (!g.Columns[col].Visible)
+            {
+                col++;
+            }
+            g.CurrentCell = g.Rows[row].Cells[col];
+            call(g, "OnCellDoubleClick", new DataGridViewCellEventArgs(col, row));
+        }
+
+        /// <summary>Chooses a file in the file dialog.</summary>
+        protected static Action<Form> pick(string path)
+        {
+            return s =>
+            {
+                foreach (Control c in s.Controls)
+                {
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown)
+                    {
+                        c.Text = path;
+                    }
+                }
+                foreach (Control c in s.Controls)
+                {
+                    if (c is Button && c.Text == "Open")
+                    {
+                        ((Button)c).PerformClick();
+                    }
+                }
+            };
         }
 
         protected static object call(object target, string method, params object[] args)
