@@ -57,6 +57,7 @@ namespace torrelio
                     col.HeaderText = c.GetAttribute("header");
                     col.Width = c.HasAttribute("width") ? int.Parse(c.GetAttribute("width")) : 100;
                     col.Visible = !"1".Equals(c.GetAttribute("hidden"));
+                    col.ReadOnly = "1".Equals(c.GetAttribute("readonly"));
                     col.DefaultCellStyle.Format = c.GetAttribute("format");
                     if (c.HasAttribute("format"))
                     {

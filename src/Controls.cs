@@ -385,14 +385,14 @@ namespace torrelio
         /// </summary>
         public void clear()
         {
+            // the new row is made again, empty, after the rows are gone; a pending edit is
+            // dropped first (under Mono a new row that was typed into is not made again otherwise)
+            CancelEdit();
+            CurrentCell = null;
+            bool add = AllowUserToAddRows;
+            AllowUserToAddRows = false;
             Rows.Clear();
-            if (AllowUserToAddRows && NewRowIndex >= 0)
-            {
-                foreach (DataGridViewCell c in Rows[NewRowIndex].Cells)
-                {
-                    c.Value = null;
-                }
-            }
+            AllowUserToAddRows = add;
             showCount();
         }
 

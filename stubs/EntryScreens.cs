@@ -19,7 +19,13 @@ namespace torrelio
             {
                 key.Text += v.Key + " = " + v.Value + Environment.NewLine;
             }
+            BaseButton close = new BaseButton();
+            close.Name = "btnF12";
+            close.Text = "F12:閉じる";
+            close.Dock = DockStyle.Bottom;
+            close.Click += (s, a) => Close();
             Controls.Add(key);
+            Controls.Add(close);
         }
     }
 
