@@ -78,7 +78,6 @@ namespace torrelio
                 f.ShowInTaskbar = false;
                 f.Location = owner.PointToScreen(new Point(0, owner.Height));
                 f.ClientSize = content.Size;
-                content.Dock = DockStyle.Fill;
                 f.Controls.Add(content);
                 return f.ShowDialog(owner.FindForm()) == DialogResult.OK;
             }
@@ -567,7 +566,6 @@ namespace torrelio
             {
                 cal.SetDate(d);
             }
-            cal.Size = cal.GetPreferredSize(Size.Empty);
             cal.DateSelected += (s, a) => cal.FindForm().DialogResult = DialogResult.OK;
             if (ControlUtil.showPopup(this, cal))
             {
