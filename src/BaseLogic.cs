@@ -265,9 +265,14 @@ namespace torrelio
 
         #region SQL
 
+        private XmlNode scriptNode(string name)
+        {
+            return script.SelectSingleNode("/script/sql[@name='" + name + "']");
+        }
+
         private string getScript(string name)
         {
-            XmlNode n = script.SelectSingleNode("/script/sql[@name='" + name + "']");
+            XmlNode n = scriptNode(name);
             if (n == null)
             {
                 throw new ArgumentException("SQL がありません: " + name);
@@ -277,7 +282,7 @@ namespace torrelio
 
         protected bool hasScript(string name)
         {
-            return script.SelectSingleNode("/script/sql[@name='" + name + "']") != null;
+            return scriptNode(name) != null;
         }
 
         private Hashtable bind(ref string sql, Hashtable prms)

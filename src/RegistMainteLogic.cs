@@ -75,6 +75,7 @@ namespace torrelio
                     ((BaseLabel)c).Value = "";
                 }
             }
+            // 一覧は後で消す: 件数の表示先も lbl_ のラベルなので、消した後に件数を出し直す
             foreach (Control c in thisForm.getControls().Values)
             {
                 if (c is BaseGrid)
