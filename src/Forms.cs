@@ -170,7 +170,6 @@ namespace torrelio
             btnF10 = addButton(pnlfooter, "btnF10", "F10:登録", 746, 3, 100, l => l.save());
             btnSF10 = addButton(pnlfooter, "btnSF10", "SF10:再表示", 852, 3, 100, l => l.reload());
             btnF12 = addButton(pnlfooter, "btnF12", "F12:終了", 1078, 3, 100, l => Close());
-            btnF12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             Controls.Add(pnlfooter);
         }
 

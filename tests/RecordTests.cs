@@ -160,6 +160,8 @@ namespace torrelio.Tests
             call(f, "ProcessCmdKey", new Message(), Keys.F3);
             Assert.Equal("", value(f, "sir_cd"));
             Assert.Equal("", value(f, "sir_nm"));
+            Control close = get(f, "btnF12");
+            Assert.True(close.Parent.ClientRectangle.Contains(close.Bounds));
             call(f, "ProcessCmdKey", new Message(), Keys.F12);
             Assert.False(f.Visible);
         }
