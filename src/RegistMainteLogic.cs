@@ -62,7 +62,7 @@ namespace torrelio
             thisForm.entryMode = mode;
             setFieldString("mode_disp", mode == EntryInf.MODE.ADD ? "新規" : mode == EntryInf.MODE.UPD ? "修正" : "複写");
             loadedKey = "";
-            // lbl_ で始まるラベルは表示値なので入力項目と一緒に消す
+            // lbl_ で始まるラベルは表示値なので入力項目と一緒に消す(TextKind が Free のものは見出し)
             foreach (Control c in thisForm.getControls().Values)
             {
                 IInput f = c as IInput;
@@ -70,7 +70,7 @@ namespace torrelio
                 {
                     f.Value = c is BaseTextBox ? ((BaseTextBox)c).DefaultValue : "";
                 }
-                else if (c is BaseLabel && c.Name.StartsWith("lbl_"))
+                else if (c is BaseLabel && c.Name.StartsWith("lbl_") && ((BaseLabel)c).TextKind != ControlUtil.TextKinds.Free)
                 {
                     ((BaseLabel)c).Value = "";
                 }
@@ -194,6 +194,8 @@ namespace torrelio
                     {
                         continue;
                     }
+                    // 入力中のセル(F10 キーではフォーカスが移らず確定しない)を確定してから読む
+                    grid.EndEdit();
                     foreach (DataGridViewRow r in grid.Rows)
                     {
                         if (r.IsNewRow)

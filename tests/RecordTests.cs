@@ -71,10 +71,16 @@ namespace torrelio.Tests
             BASV1030 f = open();
             enterKey(f, "sir_cd", "000001");
             type(f, "sir_nm", "山田商店本店");
-            ((BaseGrid)get(f, "grdList_disc")).Rows.Add("端数値引", "2.5", "100");
+            BaseGrid disc = (BaseGrid)get(f, "grdList_disc");
+            ((TabControl)get(f, "tab_info")).SelectedTab = (TabPage)get(f, "tab_disc");
+            disc.Rows.Add("端数値引", "2.5", null);
+            // the last amount is still being typed when F10 is pressed
+            disc.CurrentCell = disc.Rows[0].Cells["disc_kin"];
+            disc.BeginEdit(false);
+            disc.EditingControl.Text = "100";
             using (Dialogs d = answer(OK, OK))
             {
-                press(f, "btnF10");
+                call(f, "ProcessCmdKey", new Message(), Keys.F10);
                 Assert.Equal(new[] { "HMSVCOMN_04", "HMSVCOMN_01" }, d.seen);
             }
             Assert.Equal("山田商店本店", scalar("select sir_nm from m_sir where sir_cd = '000001'"));

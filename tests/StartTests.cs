@@ -24,6 +24,7 @@ namespace torrelio.Tests
             // with the second name hidden the kana field takes its place, decided before the form showed
             Assert.Equal(80, get(f, "sir_kana").Left);
             Assert.Equal("社内メモ", get(f, "biko4_label").Text);
+            Assert.Equal("前回残", get(f, "lbl_urikake").Text);
         }
     }
 }
