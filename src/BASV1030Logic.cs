@@ -715,6 +715,8 @@ namespace torrelio
                 FileInfo fin = new FileInfo(docApth);
                 if(!fin.Exists)
                 {
+                    // ドロップされたフォルダ等のパスを空白行に残さない
+                    row.Cells["file_name"].Value = null;
                     return;
                 }
                 //バイナリデータ取得のための準備をして（アップロード）ファイルを開く
@@ -880,7 +882,8 @@ namespace torrelio
         {
             BaseGrid grid = (BaseGrid)this.thisForm.getControl("grdList_doc");
             // Drops start at the last grid row, which AllowUserToAddRows (set in settingForm)
-            // makes the blank new row; each further file moves on to the next index.
+            // makes the blank new row; after each file the next one goes to the new last row
+            // (a passed-over folder adds none).
             int rIdx = grid.RowCount - 1;
 
             string[] files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
@@ -892,7 +895,7 @@ namespace torrelio
                 // file name.
                 grid.Rows[rIdx].Cells["file_name"].Value = file;
                 doDocument(rIdx, true);
-                rIdx++;
+                rIdx = grid.RowCount - 1;
             }
 
             this.focusField("grdList_doc");

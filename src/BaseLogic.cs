@@ -58,6 +58,10 @@ namespace torrelio
                     col.Width = c.HasAttribute("width") ? int.Parse(c.GetAttribute("width")) : 100;
                     col.Visible = !"1".Equals(c.GetAttribute("hidden"));
                     col.ReadOnly = "1".Equals(c.GetAttribute("readonly"));
+                    if ("0".Equals(c.GetAttribute("sort")))
+                    {
+                        col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    }
                     col.DefaultCellStyle.Format = c.GetAttribute("format");
                     if (c.HasAttribute("format"))
                     {

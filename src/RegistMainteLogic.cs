@@ -122,7 +122,11 @@ namespace torrelio
             {
                 searchGrid(g.GetAttribute("name"), false, false);
             }
-            takeSnapshot();
+            // 複写で読み込んだ内容はまだ登録されていないので、変更ありのままにする
+            if (thisForm.entryMode == EntryInf.MODE.UPD)
+            {
+                takeSnapshot();
+            }
         }
 
         /// <summary>
@@ -240,6 +244,12 @@ namespace torrelio
         /// </summary>
         public void delete()
         {
+            // 入力したキーがまだ読み込まれていなければ読み込むだけにする(F9 キーではキー項目を離れない)
+            if (thisForm.entryMode == EntryInf.MODE.UPD && getFieldString(keyName) != loadedKey)
+            {
+                keyEntered();
+                return;
+            }
             if (thisForm.entryMode != EntryInf.MODE.UPD || loadedKey == "" || MessageUtil.showMessage("HMSVCOMN_05") != DialogResult.OK)
             {
                 return;
@@ -272,7 +282,7 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 読込み・クリアの後に項目が変わったか
+        /// 修正での読込み・クリアの後に項目が変わったか
         /// </summary>
         public bool isChanged()
         {

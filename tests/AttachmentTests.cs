@@ -17,9 +17,9 @@ namespace torrelio.Tests
             return path;
         }
 
-        private static void drop(BaseEntryForm f, string path)
+        private static void drop(BaseEntryForm f, params string[] paths)
         {
-            DragEventArgs e = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { path }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+            DragEventArgs e = new DragEventArgs(new DataObject(DataFormats.FileDrop, paths), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
             call(get(f, "grdList_doc"), "OnDragEnter", e);
             Assert.Equal(DragDropEffects.All, e.Effect);
             call(get(f, "grdList_doc"), "OnDragDrop", e);
@@ -42,6 +42,16 @@ namespace torrelio.Tests
             drop(f, file("見積.bin"));
             Assert.Equal("見積.bin", ((BaseGrid)get(f, "grdList_doc")).Rows[0].Cells["file_name"].Value);
             Assert.Equal("1", get(f, "lbl_listCount_5").Text);
+            // a folder dropped with a file is passed over, the file is stored
+            using (Dialogs d = answer(OK))
+            {
+                drop(f, Path.GetTempPath(), file("a.bin"));
+                Assert.Empty(d.seen);
+            }
+            Assert.Equal("見積.bin,a.bin", scalar("select string_agg(file_name, ',' order by row_no) from w_den_atch"));
+            // rows are numbered by their place, so a header click leaves them in place
+            BaseGrid docs = (BaseGrid)get(f, "grdList_doc");
+            call(docs, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(1, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
 
             string opened = Path.Combine(Path.GetTempPath(), "見積.bin");
             File.Delete(opened);
@@ -57,8 +67,9 @@ namespace torrelio.Tests
                 press(f, "btnDelDoc");
                 Assert.Equal(new[] { "HMSVCOMN_05" }, d.seen);
             }
-            Assert.Equal("0", scalar("select count(*) from w_den_atch"));
-            Assert.Equal("0", get(f, "lbl_listCount_5").Text);
+            Assert.Equal("a.bin", scalar("select string_agg(file_name, ',') from w_den_atch"));
+            Assert.Equal("a.bin", docs.Rows[0].Cells["file_name"].Value);
+            Assert.Equal("1", get(f, "lbl_listCount_5").Text);
         }
 
         [Fact]
@@ -108,6 +119,14 @@ namespace torrelio.Tests
             {
                 press(f, "btnF06");
                 Assert.Equal(new[] { "HMSVCOMN_02" }, d.seen);
+            }
+            // a copy loaded from a template is not saved yet
+            press(f, "btnCopy");
+            enterKey(f, "sir_cd", "000001");
+            using (Dialogs d = answer(OK))
+            {
+                press(f, "btnF06");
+                Assert.Equal(new[] { "HMSVCOMN_26" }, d.seen);
             }
             Assert.Equal("0", scalar("select count(*) from t_send"));
         }

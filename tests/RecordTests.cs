@@ -111,19 +111,28 @@ namespace torrelio.Tests
         public void Delete_removes_the_loaded_supplier_after_confirmation()
         {
             supplier("000001", "山田商店");
+            supplier("000002", "佐藤物産");
             BASV1030 f = open();
             enterKey(f, "sir_cd", "000001");
+            // a code typed without Enter is loaded by the F9 key, not deleted in place of the shown one
+            type(f, "sir_cd", "000002");
+            using (Dialogs d = answer(Cancel))
+            {
+                call(f, "ProcessCmdKey", new Message(), Keys.F9);
+                Assert.Empty(d.seen);
+            }
+            Assert.Equal("佐藤物産", value(f, "sir_nm"));
             using (answer(Cancel))
             {
                 press(f, "btnF09");
             }
-            Assert.Equal("1", scalar("select count(*) from m_sir"));
+            Assert.Equal("2", scalar("select count(*) from m_sir"));
             using (Dialogs d = answer(OK, OK))
             {
                 press(f, "btnF09");
                 Assert.Equal(new[] { "HMSVCOMN_05", "HMSVCOMN_01" }, d.seen);
             }
-            Assert.Equal("0", scalar("select count(*) from m_sir"));
+            Assert.Equal("山田商店", scalar("select string_agg(sir_nm, ',') from m_sir"));
             Assert.Equal("", value(f, "sir_nm"));
         }
 
