@@ -123,6 +123,8 @@ namespace torrelio
                 Button b = getControl(((keyData & Keys.Shift) != 0 ? "btnSF" : "btnF") + (key - Keys.F1 + 1).ToString("00")) as Button;
                 if (b != null && b.Visible && b.Enabled)
                 {
+                    // クリックと同じくボタンへフォーカスを移し、入力中の項目を離れてから押す(キーの読込み、一覧の入力の確定)
+                    b.Focus();
                     b.PerformClick();
                 }
                 return true;

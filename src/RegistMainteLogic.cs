@@ -198,8 +198,6 @@ namespace torrelio
                     {
                         continue;
                     }
-                    // 入力中のセル(F10 キーではフォーカスが移らず確定しない)を確定してから読む
-                    grid.EndEdit();
                     foreach (DataGridViewRow r in grid.Rows)
                     {
                         if (r.IsNewRow)
@@ -244,12 +242,6 @@ namespace torrelio
         /// </summary>
         public void delete()
         {
-            // 入力したキーがまだ読み込まれていなければ読み込むだけにする(F9 キーではキー項目を離れない)
-            if (thisForm.entryMode == EntryInf.MODE.UPD && getFieldString(keyName) != loadedKey)
-            {
-                keyEntered();
-                return;
-            }
             if (thisForm.entryMode != EntryInf.MODE.UPD || loadedKey == "" || MessageUtil.showMessage("HMSVCOMN_05") != DialogResult.OK)
             {
                 return;

@@ -114,18 +114,14 @@ namespace torrelio.Tests
             supplier("000002", "佐藤物産");
             BASV1030 f = open();
             enterKey(f, "sir_cd", "000001");
-            // a code typed without Enter is loaded by the F9 key, not deleted in place of the shown one
+            // the F9 key leaves the code field as a click does: a code typed without Enter is loaded first
+            get(f, "sir_cd").Focus();
             type(f, "sir_cd", "000002");
-            using (Dialogs d = answer(Cancel))
-            {
-                call(f, "ProcessCmdKey", new Message(), Keys.F9);
-                Assert.Empty(d.seen);
-            }
-            Assert.Equal("佐藤物産", value(f, "sir_nm"));
             using (answer(Cancel))
             {
-                press(f, "btnF09");
+                call(f, "ProcessCmdKey", new Message(), Keys.F9);
             }
+            Assert.Equal("佐藤物産", value(f, "sir_nm"));
             Assert.Equal("2", scalar("select count(*) from m_sir"));
             using (Dialogs d = answer(OK, OK))
             {
@@ -189,6 +185,15 @@ namespace torrelio.Tests
             try
             {
                 BASV1030 f = open();
+                // 複写 with a new code typed and F10 pressed in the field: the code is looked up, nothing is saved
+                press(f, "btnCopy");
+                get(f, "sir_cd").Focus();
+                type(f, "sir_cd", "000009");
+                using (answer(OK, OK, OK))
+                {
+                    call(f, "ProcessCmdKey", new Message(), Keys.F10);
+                }
+                Assert.Equal("1", scalar("select count(*) from m_sir"));
                 enterKey(f, "sir_cd", "000001");
                 Assert.False(get(f, "btnF10").Enabled);
                 Assert.False(get(f, "btnF09").Enabled);
