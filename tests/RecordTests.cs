@@ -26,6 +26,10 @@ namespace torrelio.Tests
             }
             Assert.Equal("新規商店|1500", scalar("select sir_nm || '|' || cash_limit_gaku from m_sir where sir_cd = '000006'"));
             Assert.Equal("000007", value(f, "sir_cd"));
+            // a code longer than the setting's 6 digits is counted on, not cut
+            supplier("1234567", "長い番号");
+            press(f, "btnCreate");
+            Assert.Equal("1234568", value(f, "sir_cd"));
         }
 
         [Fact]
