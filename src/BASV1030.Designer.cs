@@ -1164,13 +1164,13 @@ namespace torrelio
             // 
             this.codeListButton1.CodeKbn = "";
             this.codeListButton1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
+            InitializeBaseTab();
+            InitializeDetailTab();
+            InitializeDetailAndExtTabs();
+            InitializeExtAndTransferTabs();
+            InitializeTransferDiscountAndBalance();
+            InitializeHistoryAttachmentAndReport();
+            InitializeHeaderAndForm();
         }
 
         #endregion

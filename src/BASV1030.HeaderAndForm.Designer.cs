@@ -9,7 +9,7 @@ public partial class BASV1030 : RegistMainteForm
     /// <summary>
     /// Each SetChildIndex(x, 0) brings x to the front, so tan_cd ends topmost.
     /// </summary>
-    private void InitializeComponentPart8()
+    private void InitializeHeaderAndForm()
     {
         eig_nm.Size = new Size(102, 22);
         eig_nm.StaticMode = false;

@@ -8,7 +8,7 @@ namespace torrelio
         /// <summary>
         /// フォームデザイナ サポートに必要なメソッドです。
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeTransferDiscountAndBalance()
         {
             furi_bank_kana.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
             furi_bank_kana.GroupId = "";

@@ -5,7 +5,7 @@ namespace torrelio
         /// <summary>
         /// Builds the detail tab; the third closing-day row and the discount rate start hidden.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeDetailTab()
         {
             //
             // tab_dtl

@@ -11,7 +11,7 @@ namespace torrelio
         /// <summary>
         /// Second payment-cycle row starts hidden; site-day and bill-ratio fields accept 0–999.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeDetailAndExtTabs()
         {
             this.baseLabel75.Text = "日(99 末)";
             this.baseLabel75.TextKind = ControlUtil.TextKinds.数値;

@@ -1,6 +1,6 @@
 namespace torrelio {
     public partial class BASV1030 {
-        private void InitializeComponentPart5() {
+        private void InitializeExtAndTransferTabs() {
             this.baseLabel23.Name = "baseLabel23";
             this.baseLabel23.Prefix = "";
             this.baseLabel23.Size = new System.Drawing.Size(111, 15);

@@ -2,7 +2,7 @@ namespace torrelio
 {
     public partial class BASV1030 : RegistMainteForm
     {
-        private void InitializeComponentPart2()
+        private void InitializeBaseTab()
         {
             // codeListButton1
             this.codeListButton1.GroupId = "";

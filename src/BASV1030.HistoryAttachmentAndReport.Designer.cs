@@ -10,7 +10,7 @@ namespace torrelio
         ///
         /// 警告: このメソッド本体のコードを変更しないでください。
         /// </summary>
-        private void InitializeComponentPart7() {
+        private void InitializeHistoryAttachmentAndReport() {
             System.Windows.Forms.DataGridViewCellStyle c = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle d = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle e = new System.Windows.Forms.DataGridViewCellStyle();
