@@ -57,8 +57,8 @@ namespace torrelio
             this.pay_m2.KeepBackColor = 0;
             this.pay_m2.Location = new System.Drawing.Point(230, 30);
             this.pay_m2.LockReadOnlyMode = true;
-            this.pay_m2.MaxValue = 2147483647;
-            this.pay_m2.MinValue = -2147483648;
+            this.pay_m2.MaxValue = int.MaxValue;
+            this.pay_m2.MinValue = int.MinValue;
             this.pay_m2.Name = "pay_m2";
             this.pay_m2.NameObject = this.pay_m2_nm;
             this.pay_m2.ParentCode = null;
@@ -101,9 +101,9 @@ namespace torrelio
             this.pay_m2_nm.KeepBackColor = 0;
             this.pay_m2_nm.Location = new System.Drawing.Point(285, 30);
             this.pay_m2_nm.LockReadOnlyMode = false;
-            this.pay_m2_nm.MaxLength = 2147483647;
-            this.pay_m2_nm.MaxValue = 2147483647;
-            this.pay_m2_nm.MinValue = -2147483648;
+            this.pay_m2_nm.MaxLength = int.MaxValue;
+            this.pay_m2_nm.MaxValue = int.MaxValue;
+            this.pay_m2_nm.MinValue = int.MinValue;
             this.pay_m2_nm.Name = "pay_m2_nm";
             this.pay_m2_nm.NameObject = null;
             this.pay_m2_nm.ParentCode = null;
@@ -149,8 +149,8 @@ namespace torrelio
             this.pay_d2.Location = new System.Drawing.Point(385, 30);
             this.pay_d2.LockReadOnlyMode = true;
             this.pay_d2.MaxLength = 10;
-            this.pay_d2.MaxValue = 2147483647;
-            this.pay_d2.MinValue = -2147483648;
+            this.pay_d2.MaxValue = int.MaxValue;
+            this.pay_d2.MinValue = int.MinValue;
             this.pay_d2.Name = "pay_d2";
             this.pay_d2.NameObject = null;
             this.pay_d2.ParentCode = null;
@@ -194,8 +194,8 @@ namespace torrelio
             this.shime_dd2.Location = new System.Drawing.Point(85, 30);
             this.shime_dd2.LockReadOnlyMode = true;
             this.shime_dd2.MaxLength = 10;
-            this.shime_dd2.MaxValue = 2147483647;
-            this.shime_dd2.MinValue = -2147483648;
+            this.shime_dd2.MaxValue = int.MaxValue;
+            this.shime_dd2.MinValue = int.MinValue;
             this.shime_dd2.Name = "shime_dd2";
             this.shime_dd2.NameObject = null;
             this.shime_dd2.ParentCode = null;
@@ -282,9 +282,9 @@ namespace torrelio
             this.baseTextBox4.KeepBackColor = 0;
             this.baseTextBox4.Location = new System.Drawing.Point(280, 5);
             this.baseTextBox4.LockReadOnlyMode = false;
-            this.baseTextBox4.MaxLength = 2147483647;
-            this.baseTextBox4.MaxValue = 2147483647;
-            this.baseTextBox4.MinValue = -2147483648;
+            this.baseTextBox4.MaxLength = int.MaxValue;
+            this.baseTextBox4.MaxValue = int.MaxValue;
+            this.baseTextBox4.MinValue = int.MinValue;
             this.baseTextBox4.Name = "baseTextBox4";
             this.baseTextBox4.NameObject = null;
             this.baseTextBox4.ParentCode = null;
@@ -328,8 +328,8 @@ namespace torrelio
             this.kaisyu_cond2.KeepBackColor = 0;
             this.kaisyu_cond2.Location = new System.Drawing.Point(230, 5);
             this.kaisyu_cond2.LockReadOnlyMode = true;
-            this.kaisyu_cond2.MaxValue = 2147483647;
-            this.kaisyu_cond2.MinValue = -2147483648;
+            this.kaisyu_cond2.MaxValue = int.MaxValue;
+            this.kaisyu_cond2.MinValue = int.MinValue;
             this.kaisyu_cond2.Name = "kaisyu_cond2";
             this.kaisyu_cond2.NameObject = this.baseTextBox4;
             this.kaisyu_cond2.ParentCode = null;
@@ -352,7 +352,7 @@ namespace torrelio
             this.baseLabel58.GroupId = "";
             this.baseLabel58.IsDynamic = false;
             this.baseLabel58.Location = new System.Drawing.Point(365, 10);
-            this.baseLabel58.MaxLength = 2147483647;
+            this.baseLabel58.MaxLength = int.MaxValue;
             this.baseLabel58.Name = "baseLabel58";
             this.baseLabel58.Prefix = "";
             this.baseLabel58.Size = new System.Drawing.Size(23, 15);
@@ -383,7 +383,7 @@ namespace torrelio
             this.baseLabel83.GroupId = "";
             this.baseLabel83.IsDynamic = false;
             this.baseLabel83.Location = new System.Drawing.Point(477, 10);
-            this.baseLabel83.MaxLength = 2147483647;
+            this.baseLabel83.MaxLength = int.MaxValue;
             this.baseLabel83.Name = "baseLabel83";
             this.baseLabel83.Prefix = "";
             this.baseLabel83.Size = new System.Drawing.Size(15, 15);
@@ -443,7 +443,7 @@ namespace torrelio
             this.baseLabel82.GroupId = "";
             this.baseLabel82.IsDynamic = false;
             this.baseLabel82.Location = new System.Drawing.Point(390, 10);
-            this.baseLabel82.MaxLength = 2147483647;
+            this.baseLabel82.MaxLength = int.MaxValue;
             this.baseLabel82.Name = "baseLabel82";
             this.baseLabel82.Prefix = "";
             this.baseLabel82.Size = new System.Drawing.Size(55, 15);
@@ -522,9 +522,9 @@ namespace torrelio
             this.baseTextBox19.KeepBackColor = 0;
             this.baseTextBox19.Location = new System.Drawing.Point(120, 5);
             this.baseTextBox19.LockReadOnlyMode = false;
-            this.baseTextBox19.MaxLength = 2147483647;
-            this.baseTextBox19.MaxValue = 2147483647;
-            this.baseTextBox19.MinValue = -2147483648;
+            this.baseTextBox19.MaxLength = int.MaxValue;
+            this.baseTextBox19.MaxValue = int.MaxValue;
+            this.baseTextBox19.MinValue = int.MinValue;
             this.baseTextBox19.Name = "baseTextBox19";
             this.baseTextBox19.NameObject = null;
             this.baseTextBox19.ParentCode = null;
@@ -568,8 +568,8 @@ namespace torrelio
             this.kaisyu_cond.KeepBackColor = 0;
             this.kaisyu_cond.Location = new System.Drawing.Point(70, 5);
             this.kaisyu_cond.LockReadOnlyMode = true;
-            this.kaisyu_cond.MaxValue = 2147483647;
-            this.kaisyu_cond.MinValue = -2147483648;
+            this.kaisyu_cond.MaxValue = int.MaxValue;
+            this.kaisyu_cond.MinValue = int.MinValue;
             this.kaisyu_cond.Name = "kaisyu_cond";
             this.kaisyu_cond.NameObject = this.baseTextBox19;
             this.kaisyu_cond.ParentCode = null;
@@ -592,7 +592,7 @@ namespace torrelio
             this.baseLabel60.GroupId = "";
             this.baseLabel60.IsDynamic = false;
             this.baseLabel60.Location = new System.Drawing.Point(205, 10);
-            this.baseLabel60.MaxLength = 2147483647;
+            this.baseLabel60.MaxLength = int.MaxValue;
             this.baseLabel60.Name = "baseLabel60";
             this.baseLabel60.Prefix = "";
             this.baseLabel60.Size = new System.Drawing.Size(23, 15);
@@ -623,7 +623,7 @@ namespace torrelio
             this.baseLabel61.GroupId = "";
             this.baseLabel61.IsDynamic = false;
             this.baseLabel61.Location = new System.Drawing.Point(0, 10);
-            this.baseLabel61.MaxLength = 2147483647;
+            this.baseLabel61.MaxLength = int.MaxValue;
             this.baseLabel61.Name = "baseLabel61";
             this.baseLabel61.Prefix = "";
             this.baseLabel61.Size = new System.Drawing.Size(71, 15);
@@ -686,7 +686,7 @@ namespace torrelio
             this.baseLabel50.GroupId = "";
             this.baseLabel50.IsDynamic = false;
             this.baseLabel50.Location = new System.Drawing.Point(367, 93);
-            this.baseLabel50.MaxLength = 2147483647;
+            this.baseLabel50.MaxLength = int.MaxValue;
             this.baseLabel50.Name = "baseLabel50";
             this.baseLabel50.Prefix = "";
             this.baseLabel50.Size = new System.Drawing.Size(23, 15);
@@ -702,7 +702,7 @@ namespace torrelio
             this.baseLabel51.GroupId = "";
             this.baseLabel51.IsDynamic = false;
             this.baseLabel51.Location = new System.Drawing.Point(157, 93);
-            this.baseLabel51.MaxLength = 2147483647;
+            this.baseLabel51.MaxLength = int.MaxValue;
             this.baseLabel51.Name = "baseLabel51";
             this.baseLabel51.Prefix = "";
             this.baseLabel51.Size = new System.Drawing.Size(23, 15);
@@ -718,7 +718,7 @@ namespace torrelio
             this.baseLabel49.GroupId = "";
             this.baseLabel49.IsDynamic = false;
             this.baseLabel49.Location = new System.Drawing.Point(450, 43);
-            this.baseLabel49.MaxLength = 2147483647;
+            this.baseLabel49.MaxLength = int.MaxValue;
             this.baseLabel49.Name = "baseLabel49";
             this.baseLabel49.Prefix = "";
             this.baseLabel49.Size = new System.Drawing.Size(39, 15);
@@ -755,8 +755,8 @@ namespace torrelio
             this.seikyu_renrakusaki.Location = new System.Drawing.Point(79, 316);
             this.seikyu_renrakusaki.LockReadOnlyMode = true;
             this.seikyu_renrakusaki.MaxLength = 10;
-            this.seikyu_renrakusaki.MaxValue = 2147483647;
-            this.seikyu_renrakusaki.MinValue = -2147483648;
+            this.seikyu_renrakusaki.MaxValue = int.MaxValue;
+            this.seikyu_renrakusaki.MinValue = int.MinValue;
             this.seikyu_renrakusaki.Name = "seikyu_renrakusaki";
             this.seikyu_renrakusaki.NameObject = null;
             this.seikyu_renrakusaki.ParentCode = null;
@@ -779,7 +779,7 @@ namespace torrelio
             this.baseLabel43.GroupId = "";
             this.baseLabel43.IsDynamic = false;
             this.baseLabel43.Location = new System.Drawing.Point(24, 343);
-            this.baseLabel43.MaxLength = 2147483647;
+            this.baseLabel43.MaxLength = int.MaxValue;
             this.baseLabel43.Name = "baseLabel43";
             this.baseLabel43.Prefix = "";
             this.baseLabel43.Size = new System.Drawing.Size(55, 15);
@@ -816,8 +816,8 @@ namespace torrelio
             this.seikyu_renraku_tanto.Location = new System.Drawing.Point(79, 341);
             this.seikyu_renraku_tanto.LockReadOnlyMode = true;
             this.seikyu_renraku_tanto.MaxLength = 10;
-            this.seikyu_renraku_tanto.MaxValue = 2147483647;
-            this.seikyu_renraku_tanto.MinValue = -2147483648;
+            this.seikyu_renraku_tanto.MaxValue = int.MaxValue;
+            this.seikyu_renraku_tanto.MinValue = int.MinValue;
             this.seikyu_renraku_tanto.Name = "seikyu_renraku_tanto";
             this.seikyu_renraku_tanto.NameObject = null;
             this.seikyu_renraku_tanto.ParentCode = null;
@@ -840,7 +840,7 @@ namespace torrelio
             this.baseLabel45.GroupId = "";
             this.baseLabel45.IsDynamic = false;
             this.baseLabel45.Location = new System.Drawing.Point(5, 298);
-            this.baseLabel45.MaxLength = 2147483647;
+            this.baseLabel45.MaxLength = int.MaxValue;
             this.baseLabel45.Name = "baseLabel45";
             this.baseLabel45.Prefix = "";
             this.baseLabel45.Size = new System.Drawing.Size(183, 15);
@@ -856,7 +856,7 @@ namespace torrelio
             this.baseLabel42.GroupId = "";
             this.baseLabel42.IsDynamic = false;
             this.baseLabel42.Location = new System.Drawing.Point(35, 254);
-            this.baseLabel42.MaxLength = 2147483647;
+            this.baseLabel42.MaxLength = int.MaxValue;
             this.baseLabel42.Name = "baseLabel42";
             this.baseLabel42.Prefix = "";
             this.baseLabel42.Size = new System.Drawing.Size(39, 15);
@@ -893,8 +893,8 @@ namespace torrelio
             this.hinshitsu_tan_yaku.Location = new System.Drawing.Point(321, 252);
             this.hinshitsu_tan_yaku.LockReadOnlyMode = true;
             this.hinshitsu_tan_yaku.MaxLength = 10;
-            this.hinshitsu_tan_yaku.MaxValue = 2147483647;
-            this.hinshitsu_tan_yaku.MinValue = -2147483648;
+            this.hinshitsu_tan_yaku.MaxValue = int.MaxValue;
+            this.hinshitsu_tan_yaku.MinValue = int.MinValue;
             this.hinshitsu_tan_yaku.Name = "hinshitsu_tan_yaku";
             this.hinshitsu_tan_yaku.NameObject = null;
             this.hinshitsu_tan_yaku.ParentCode = null;
@@ -917,7 +917,7 @@ namespace torrelio
             this.baseLabel41.GroupId = "";
             this.baseLabel41.IsDynamic = false;
             this.baseLabel41.Location = new System.Drawing.Point(237, 254);
-            this.baseLabel41.MaxLength = 2147483647;
+            this.baseLabel41.MaxLength = int.MaxValue;
             this.baseLabel41.Name = "baseLabel41";
             this.baseLabel41.Prefix = "";
             this.baseLabel41.Size = new System.Drawing.Size(87, 15);
@@ -954,8 +954,8 @@ namespace torrelio
             this.hinshitsu_tan_nm.Location = new System.Drawing.Point(78, 252);
             this.hinshitsu_tan_nm.LockReadOnlyMode = true;
             this.hinshitsu_tan_nm.MaxLength = 10;
-            this.hinshitsu_tan_nm.MaxValue = 2147483647;
-            this.hinshitsu_tan_nm.MinValue = -2147483648;
+            this.hinshitsu_tan_nm.MaxValue = int.MaxValue;
+            this.hinshitsu_tan_nm.MinValue = int.MinValue;
             this.hinshitsu_tan_nm.Name = "hinshitsu_tan_nm";
             this.hinshitsu_tan_nm.NameObject = null;
             this.hinshitsu_tan_nm.ParentCode = null;
@@ -978,7 +978,7 @@ namespace torrelio
             this.baseLabel40.GroupId = "";
             this.baseLabel40.IsDynamic = false;
             this.baseLabel40.Location = new System.Drawing.Point(5, 234);
-            this.baseLabel40.MaxLength = 2147483647;
+            this.baseLabel40.MaxLength = int.MaxValue;
             this.baseLabel40.Name = "baseLabel40";
             this.baseLabel40.Prefix = "";
             this.baseLabel40.Size = new System.Drawing.Size(151, 15);
@@ -994,7 +994,7 @@ namespace torrelio
             this.baseLabel30.GroupId = "";
             this.baseLabel30.IsDynamic = false;
             this.baseLabel30.Location = new System.Drawing.Point(318, 200);
-            this.baseLabel30.MaxLength = 2147483647;
+            this.baseLabel30.MaxLength = int.MaxValue;
             this.baseLabel30.Name = "baseLabel30";
             this.baseLabel30.Prefix = "";
             this.baseLabel30.Size = new System.Drawing.Size(71, 15);
@@ -1029,8 +1029,8 @@ namespace torrelio
             this.iso_syutoku_ym.KeepBackColor = 0;
             this.iso_syutoku_ym.Location = new System.Drawing.Point(395, 198);
             this.iso_syutoku_ym.LockReadOnlyMode = false;
-            this.iso_syutoku_ym.MaxValue = 2147483647;
-            this.iso_syutoku_ym.MinValue = -2147483648;
+            this.iso_syutoku_ym.MaxValue = int.MaxValue;
+            this.iso_syutoku_ym.MinValue = int.MinValue;
             this.iso_syutoku_ym.Name = "iso_syutoku_ym";
             this.iso_syutoku_ym.NameObject = null;
             this.iso_syutoku_ym.ParentCode = null;
@@ -1054,7 +1054,7 @@ namespace torrelio
             this.baseLabel23.GroupId = "";
             this.baseLabel23.IsDynamic = false;
             this.baseLabel23.Location = new System.Drawing.Point(40, 200);
-            this.baseLabel23.MaxLength = 2147483647;
+            this.baseLabel23.MaxLength = int.MaxValue;
         }
     }
 }

@@ -74,8 +74,8 @@ namespace torrelio
             this.kazei_kind.KeepBackColor = 0;
             this.kazei_kind.Location = new System.Drawing.Point(40, 130);
             this.kazei_kind.LockReadOnlyMode = true;
-            this.kazei_kind.MaxValue = 2147483647;
-            this.kazei_kind.MinValue = -2147483648;
+            this.kazei_kind.MaxValue = int.MaxValue;
+            this.kazei_kind.MinValue = int.MinValue;
             this.kazei_kind.Name = "kazei_kind";
             this.kazei_kind.NameObject = this.baseTextBox6;
             this.kazei_kind.ParentCode = null;
@@ -117,9 +117,9 @@ namespace torrelio
             this.baseTextBox6.KeepBackColor = 0;
             this.baseTextBox6.Location = new System.Drawing.Point(85, 130);
             this.baseTextBox6.LockReadOnlyMode = false;
-            this.baseTextBox6.MaxLength = 2147483647;
-            this.baseTextBox6.MaxValue = 2147483647;
-            this.baseTextBox6.MinValue = -2147483648;
+            this.baseTextBox6.MaxLength = int.MaxValue;
+            this.baseTextBox6.MaxValue = int.MaxValue;
+            this.baseTextBox6.MinValue = int.MinValue;
             this.baseTextBox6.Name = "baseTextBox6";
             this.baseTextBox6.NameObject = null;
             this.baseTextBox6.ParentCode = null;
@@ -144,7 +144,7 @@ namespace torrelio
             this.baseLabel3.GroupId = "";
             this.baseLabel3.IsDynamic = false;
             this.baseLabel3.Location = new System.Drawing.Point(0, 135);
-            this.baseLabel3.MaxLength = 2147483647;
+            this.baseLabel3.MaxLength = int.MaxValue;
             this.baseLabel3.Name = "baseLabel3";
             this.baseLabel3.Prefix = "";
             this.baseLabel3.Size = new System.Drawing.Size(39, 15);
@@ -195,8 +195,8 @@ namespace torrelio
             this.reg_ymd.KeepBackColor = -1;
             this.reg_ymd.Location = new System.Drawing.Point(370, 130);
             this.reg_ymd.LockReadOnlyMode = true;
-            this.reg_ymd.MaxValue = 2147483647;
-            this.reg_ymd.MinValue = -2147483648;
+            this.reg_ymd.MaxValue = int.MaxValue;
+            this.reg_ymd.MinValue = int.MinValue;
             this.reg_ymd.Name = "reg_ymd";
             this.reg_ymd.NameObject = null;
             this.reg_ymd.ParentCode = null;
@@ -232,7 +232,7 @@ namespace torrelio
             this.baseLabel101.GroupId = "";
             this.baseLabel101.IsDynamic = false;
             this.baseLabel101.Location = new System.Drawing.Point(315, 133);
-            this.baseLabel101.MaxLength = 2147483647;
+            this.baseLabel101.MaxLength = int.MaxValue;
             this.baseLabel101.Name = "baseLabel101";
             this.baseLabel101.Prefix = "";
             this.baseLabel101.Size = new System.Drawing.Size(55, 15);
@@ -248,7 +248,7 @@ namespace torrelio
             this.baseLabel88.GroupId = "";
             this.baseLabel88.IsDynamic = false;
             this.baseLabel88.Location = new System.Drawing.Point(120, 135);
-            this.baseLabel88.MaxLength = 2147483647;
+            this.baseLabel88.MaxLength = int.MaxValue;
             this.baseLabel88.Name = "baseLabel88";
             this.baseLabel88.Prefix = "";
             this.baseLabel88.Size = new System.Drawing.Size(71, 15);
@@ -284,8 +284,8 @@ namespace torrelio
             this.reg_no.Location = new System.Drawing.Point(195, 130);
             this.reg_no.LockReadOnlyMode = true;
             this.reg_no.MaxLength = 10;
-            this.reg_no.MaxValue = 2147483647;
-            this.reg_no.MinValue = -2147483648;
+            this.reg_no.MaxValue = int.MaxValue;
+            this.reg_no.MinValue = int.MinValue;
             this.reg_no.Name = "reg_no";
             this.reg_no.NameObject = null;
             this.reg_no.ParentCode = null;
@@ -328,8 +328,8 @@ namespace torrelio
             this.cash_limit_gaku.Location = new System.Drawing.Point(320, 105);
             this.cash_limit_gaku.LockReadOnlyMode = true;
             this.cash_limit_gaku.MaxLength = 10;
-            this.cash_limit_gaku.MaxValue = 2147483647;
-            this.cash_limit_gaku.MinValue = -2147483648;
+            this.cash_limit_gaku.MaxValue = int.MaxValue;
+            this.cash_limit_gaku.MinValue = int.MinValue;
             this.cash_limit_gaku.Name = "cash_limit_gaku";
             this.cash_limit_gaku.NameObject = null;
             this.cash_limit_gaku.ParentCode = null;
@@ -353,7 +353,7 @@ namespace torrelio
             this.baseLabel86.GroupId = "yoshin";
             this.baseLabel86.IsDynamic = false;
             this.baseLabel86.Location = new System.Drawing.Point(245, 110);
-            this.baseLabel86.MaxLength = 2147483647;
+            this.baseLabel86.MaxLength = int.MaxValue;
             this.baseLabel86.Name = "baseLabel86";
             this.baseLabel86.Prefix = "";
             this.baseLabel86.Size = new System.Drawing.Size(71, 15);
@@ -389,8 +389,8 @@ namespace torrelio
             this.yoshin_gaku.Location = new System.Drawing.Point(75, 105);
             this.yoshin_gaku.LockReadOnlyMode = true;
             this.yoshin_gaku.MaxLength = 10;
-            this.yoshin_gaku.MaxValue = 2147483647;
-            this.yoshin_gaku.MinValue = -2147483648;
+            this.yoshin_gaku.MaxValue = int.MaxValue;
+            this.yoshin_gaku.MinValue = int.MinValue;
             this.yoshin_gaku.Name = "yoshin_gaku";
             this.yoshin_gaku.NameObject = null;
             this.yoshin_gaku.ParentCode = null;
@@ -414,7 +414,7 @@ namespace torrelio
             this.baseLabel46.GroupId = "zhasu";
             this.baseLabel46.IsDynamic = false;
             this.baseLabel46.Location = new System.Drawing.Point(255, 160);
-            this.baseLabel46.MaxLength = 2147483647;
+            this.baseLabel46.MaxLength = int.MaxValue;
             this.baseLabel46.Name = "baseLabel46";
             this.baseLabel46.Prefix = "";
             this.baseLabel46.Size = new System.Drawing.Size(105, 13);
@@ -430,7 +430,7 @@ namespace torrelio
             this.baseLabel53.GroupId = "hasu";
             this.baseLabel53.IsDynamic = false;
             this.baseLabel53.Location = new System.Drawing.Point(265, 185);
-            this.baseLabel53.MaxLength = 2147483647;
+            this.baseLabel53.MaxLength = int.MaxValue;
             this.baseLabel53.Name = "baseLabel53";
             this.baseLabel53.Prefix = "";
             this.baseLabel53.Size = new System.Drawing.Size(91, 13);
@@ -465,8 +465,8 @@ namespace torrelio
             this.zei_hasu_kbn.KeepBackColor = 0;
             this.zei_hasu_kbn.Location = new System.Drawing.Point(360, 155);
             this.zei_hasu_kbn.LockReadOnlyMode = false;
-            this.zei_hasu_kbn.MaxValue = 2147483647;
-            this.zei_hasu_kbn.MinValue = -2147483648;
+            this.zei_hasu_kbn.MaxValue = int.MaxValue;
+            this.zei_hasu_kbn.MinValue = int.MinValue;
             this.zei_hasu_kbn.Name = "zei_hasu_kbn";
             this.zei_hasu_kbn.NameObject = this.baseTextBox2;
             this.zei_hasu_kbn.ParentCode = null;
@@ -508,9 +508,9 @@ namespace torrelio
             this.baseTextBox2.KeepBackColor = 0;
             this.baseTextBox2.Location = new System.Drawing.Point(415, 155);
             this.baseTextBox2.LockReadOnlyMode = false;
-            this.baseTextBox2.MaxLength = 2147483647;
-            this.baseTextBox2.MaxValue = 2147483647;
-            this.baseTextBox2.MinValue = -2147483648;
+            this.baseTextBox2.MaxLength = int.MaxValue;
+            this.baseTextBox2.MaxValue = int.MaxValue;
+            this.baseTextBox2.MinValue = int.MinValue;
             this.baseTextBox2.Name = "baseTextBox2";
             this.baseTextBox2.NameObject = null;
             this.baseTextBox2.ParentCode = null;
@@ -550,7 +550,7 @@ namespace torrelio
             this.baseLabel87.GroupId = "yoshin";
             this.baseLabel87.IsDynamic = false;
             this.baseLabel87.Location = new System.Drawing.Point(0, 110);
-            this.baseLabel87.MaxLength = 2147483647;
+            this.baseLabel87.MaxLength = int.MaxValue;
             this.baseLabel87.Name = "baseLabel87";
             this.baseLabel87.Prefix = "";
             this.baseLabel87.Size = new System.Drawing.Size(71, 15);
@@ -585,8 +585,8 @@ namespace torrelio
             this.kin_hasu_kbn.KeepBackColor = 0;
             this.kin_hasu_kbn.Location = new System.Drawing.Point(360, 180);
             this.kin_hasu_kbn.LockReadOnlyMode = false;
-            this.kin_hasu_kbn.MaxValue = 2147483647;
-            this.kin_hasu_kbn.MinValue = -2147483648;
+            this.kin_hasu_kbn.MaxValue = int.MaxValue;
+            this.kin_hasu_kbn.MinValue = int.MinValue;
             this.kin_hasu_kbn.Name = "kin_hasu_kbn";
             this.kin_hasu_kbn.NameObject = this.baseTextBox3;
             this.kin_hasu_kbn.ParentCode = null;
@@ -628,9 +628,9 @@ namespace torrelio
             this.baseTextBox3.KeepBackColor = 0;
             this.baseTextBox3.Location = new System.Drawing.Point(415, 180);
             this.baseTextBox3.LockReadOnlyMode = false;
-            this.baseTextBox3.MaxLength = 2147483647;
-            this.baseTextBox3.MaxValue = 2147483647;
-            this.baseTextBox3.MinValue = -2147483648;
+            this.baseTextBox3.MaxLength = int.MaxValue;
+            this.baseTextBox3.MaxValue = int.MaxValue;
+            this.baseTextBox3.MinValue = int.MinValue;
             this.baseTextBox3.Name = "baseTextBox3";
             this.baseTextBox3.NameObject = null;
             this.baseTextBox3.ParentCode = null;
@@ -655,7 +655,7 @@ namespace torrelio
             this.baseLabel100.GroupId = "sir-disc";
             this.baseLabel100.IsDynamic = false;
             this.baseLabel100.Location = new System.Drawing.Point(477, 85);
-            this.baseLabel100.MaxLength = 2147483647;
+            this.baseLabel100.MaxLength = int.MaxValue;
             this.baseLabel100.Name = "baseLabel100";
             this.baseLabel100.Prefix = "";
             this.baseLabel100.Size = new System.Drawing.Size(15, 15);
@@ -732,7 +732,7 @@ namespace torrelio
             this.disc_per_label.GroupId = "sir-disc";
             this.disc_per_label.IsDynamic = false;
             this.disc_per_label.Location = new System.Drawing.Point(390, 85);
-            this.disc_per_label.MaxLength = 2147483647;
+            this.disc_per_label.MaxLength = int.MaxValue;
             this.disc_per_label.Name = "disc_per_label";
             this.disc_per_label.Prefix = "";
             this.disc_per_label.Size = new System.Drawing.Size(55, 15);
@@ -769,8 +769,8 @@ namespace torrelio
             this.shime_dd3.Location = new System.Drawing.Point(85, 55);
             this.shime_dd3.LockReadOnlyMode = true;
             this.shime_dd3.MaxLength = 10;
-            this.shime_dd3.MaxValue = 2147483647;
-            this.shime_dd3.MinValue = -2147483648;
+            this.shime_dd3.MaxValue = int.MaxValue;
+            this.shime_dd3.MinValue = int.MinValue;
             this.shime_dd3.Name = "shime_dd3";
             this.shime_dd3.NameObject = null;
             this.shime_dd3.ParentCode = null;
@@ -794,7 +794,7 @@ namespace torrelio
             this.baseLabel71.GroupId = "msir-3sime";
             this.baseLabel71.IsDynamic = false;
             this.baseLabel71.Location = new System.Drawing.Point(410, 35);
-            this.baseLabel71.MaxLength = 2147483647;
+            this.baseLabel71.MaxLength = int.MaxValue;
             this.baseLabel71.Name = "baseLabel71";
             this.baseLabel71.Prefix = "";
             this.baseLabel71.Size = new System.Drawing.Size(79, 15);
@@ -830,9 +830,9 @@ namespace torrelio
             this.pay_m3_nm.KeepBackColor = 0;
             this.pay_m3_nm.Location = new System.Drawing.Point(285, 55);
             this.pay_m3_nm.LockReadOnlyMode = false;
-            this.pay_m3_nm.MaxLength = 2147483647;
-            this.pay_m3_nm.MaxValue = 2147483647;
-            this.pay_m3_nm.MinValue = -2147483648;
+            this.pay_m3_nm.MaxLength = int.MaxValue;
+            this.pay_m3_nm.MaxValue = int.MaxValue;
+            this.pay_m3_nm.MinValue = int.MinValue;
             this.pay_m3_nm.Name = "pay_m3_nm";
             this.pay_m3_nm.NameObject = null;
             this.pay_m3_nm.ParentCode = null;
@@ -858,7 +858,7 @@ namespace torrelio
             this.baseLabel78.GroupId = "msir-3sime";
             this.baseLabel78.IsDynamic = false;
             this.baseLabel78.Location = new System.Drawing.Point(0, 60);
-            this.baseLabel78.MaxLength = 2147483647;
+            this.baseLabel78.MaxLength = int.MaxValue;
             this.baseLabel78.Name = "baseLabel78";
             this.baseLabel78.Prefix = "";
             this.baseLabel78.Size = new System.Drawing.Size(47, 15);
@@ -875,7 +875,7 @@ namespace torrelio
             this.baseLabel74.GroupId = "msir-3sime";
             this.baseLabel74.IsDynamic = false;
             this.baseLabel74.Location = new System.Drawing.Point(0, 35);
-            this.baseLabel74.MaxLength = 2147483647;
+            this.baseLabel74.MaxLength = int.MaxValue;
             this.baseLabel74.Name = "baseLabel74";
             this.baseLabel74.Prefix = "";
             this.baseLabel74.Size = new System.Drawing.Size(47, 15);
@@ -911,8 +911,8 @@ namespace torrelio
             this.pay_m3.KeepBackColor = 0;
             this.pay_m3.Location = new System.Drawing.Point(230, 55);
             this.pay_m3.LockReadOnlyMode = true;
-            this.pay_m3.MaxValue = 2147483647;
-            this.pay_m3.MinValue = -2147483648;
+            this.pay_m3.MaxValue = int.MaxValue;
+            this.pay_m3.MinValue = int.MinValue;
             this.pay_m3.Name = "pay_m3";
             this.pay_m3.NameObject = this.pay_m3_nm;
             this.pay_m3.ParentCode = null;
@@ -936,7 +936,7 @@ namespace torrelio
             this.baseLabel77.GroupId = "msir-3sime";
             this.baseLabel77.IsDynamic = false;
             this.baseLabel77.Location = new System.Drawing.Point(110, 60);
-            this.baseLabel77.MaxLength = 2147483647;
+            this.baseLabel77.MaxLength = int.MaxValue;
             this.baseLabel77.Name = "baseLabel77";
             this.baseLabel77.Prefix = "";
             this.baseLabel77.Size = new System.Drawing.Size(63, 15);
@@ -953,7 +953,7 @@ namespace torrelio
             this.baseLabel73.GroupId = "msir-3sime";
             this.baseLabel73.IsDynamic = false;
             this.baseLabel73.Location = new System.Drawing.Point(110, 35);
-            this.baseLabel73.MaxLength = 2147483647;
+            this.baseLabel73.MaxLength = int.MaxValue;
             this.baseLabel73.Name = "baseLabel73";
             this.baseLabel73.Prefix = "";
             this.baseLabel73.Size = new System.Drawing.Size(63, 15);
@@ -970,7 +970,7 @@ namespace torrelio
             this.baseLabel76.GroupId = "msir-3sime";
             this.baseLabel76.IsDynamic = false;
             this.baseLabel76.Location = new System.Drawing.Point(175, 60);
-            this.baseLabel76.MaxLength = 2147483647;
+            this.baseLabel76.MaxLength = int.MaxValue;
             this.baseLabel76.Name = "baseLabel76";
             this.baseLabel76.Prefix = "";
             this.baseLabel76.Size = new System.Drawing.Size(55, 15);
@@ -1007,8 +1007,8 @@ namespace torrelio
             this.pay_d3.Location = new System.Drawing.Point(385, 55);
             this.pay_d3.LockReadOnlyMode = true;
             this.pay_d3.MaxLength = 10;
-            this.pay_d3.MaxValue = 2147483647;
-            this.pay_d3.MinValue = -2147483648;
+            this.pay_d3.MaxValue = int.MaxValue;
+            this.pay_d3.MinValue = int.MinValue;
             this.pay_d3.Name = "pay_d3";
             this.pay_d3.NameObject = null;
             this.pay_d3.ParentCode = null;
@@ -1048,7 +1048,7 @@ namespace torrelio
             this.baseLabel72.GroupId = "msir-3sime";
             this.baseLabel72.IsDynamic = false;
             this.baseLabel72.Location = new System.Drawing.Point(175, 35);
-            this.baseLabel72.MaxLength = 2147483647;
+            this.baseLabel72.MaxLength = int.MaxValue;
             this.baseLabel72.Name = "baseLabel72";
             this.baseLabel72.Prefix = "";
             this.baseLabel72.Size = new System.Drawing.Size(55, 15);
@@ -1065,7 +1065,7 @@ namespace torrelio
             this.baseLabel75.GroupId = "msir-3sime";
             this.baseLabel75.IsDynamic = false;
             this.baseLabel75.Location = new System.Drawing.Point(410, 60);
-            this.baseLabel75.MaxLength = 2147483647;
+            this.baseLabel75.MaxLength = int.MaxValue;
             this.baseLabel75.Name = "baseLabel75";
             this.baseLabel75.Prefix = "";
             this.baseLabel75.Size = new System.Drawing.Size(79, 15);

@@ -35,8 +35,8 @@ namespace torrelio {
             this.iso_kind.Location = new System.Drawing.Point(151, 198);
             this.iso_kind.LockReadOnlyMode = true;
             this.iso_kind.MaxLength = 10;
-            this.iso_kind.MaxValue = 2147483647;
-            this.iso_kind.MinValue = -2147483648;
+            this.iso_kind.MaxValue = int.MaxValue;
+            this.iso_kind.MinValue = int.MinValue;
             this.iso_kind.Name = "iso_kind";
             this.iso_kind.NameObject = null;
             this.iso_kind.ParentCode = null;
@@ -57,7 +57,7 @@ namespace torrelio {
             this.baseLabel38.GroupId = "";
             this.baseLabel38.IsDynamic = false;
             this.baseLabel38.Location = new System.Drawing.Point(5, 177);
-            this.baseLabel38.MaxLength = 2147483647;
+            this.baseLabel38.MaxLength = int.MaxValue;
             this.baseLabel38.Name = "baseLabel38";
             this.baseLabel38.Prefix = "";
             this.baseLabel38.Size = new System.Drawing.Size(95, 15);
@@ -92,8 +92,8 @@ namespace torrelio {
             this.syuyo_tok.Location = new System.Drawing.Point(79, 144);
             this.syuyo_tok.LockReadOnlyMode = true;
             this.syuyo_tok.MaxLength = 10;
-            this.syuyo_tok.MaxValue = 2147483647;
-            this.syuyo_tok.MinValue = -2147483648;
+            this.syuyo_tok.MaxValue = int.MaxValue;
+            this.syuyo_tok.MinValue = int.MinValue;
             this.syuyo_tok.Name = "syuyo_tok";
             this.syuyo_tok.NameObject = null;
             this.syuyo_tok.ParentCode = null;
@@ -114,7 +114,7 @@ namespace torrelio {
             this.baseLabel36.GroupId = "";
             this.baseLabel36.IsDynamic = false;
             this.baseLabel36.Location = new System.Drawing.Point(21, 147);
-            this.baseLabel36.MaxLength = 2147483647;
+            this.baseLabel36.MaxLength = int.MaxValue;
             this.baseLabel36.Name = "baseLabel36";
             this.baseLabel36.Prefix = "";
             this.baseLabel36.Size = new System.Drawing.Size(55, 15);
@@ -149,8 +149,8 @@ namespace torrelio {
             this.hanbai_hinmoku.Location = new System.Drawing.Point(79, 117);
             this.hanbai_hinmoku.LockReadOnlyMode = true;
             this.hanbai_hinmoku.MaxLength = 10;
-            this.hanbai_hinmoku.MaxValue = 2147483647;
-            this.hanbai_hinmoku.MinValue = -2147483648;
+            this.hanbai_hinmoku.MaxValue = int.MaxValue;
+            this.hanbai_hinmoku.MinValue = int.MinValue;
             this.hanbai_hinmoku.Name = "hanbai_hinmoku";
             this.hanbai_hinmoku.NameObject = null;
             this.hanbai_hinmoku.ParentCode = null;
@@ -171,7 +171,7 @@ namespace torrelio {
             this.baseLabel35.GroupId = "";
             this.baseLabel35.IsDynamic = false;
             this.baseLabel35.Location = new System.Drawing.Point(7, 120);
-            this.baseLabel35.MaxLength = 2147483647;
+            this.baseLabel35.MaxLength = int.MaxValue;
             this.baseLabel35.Name = "baseLabel35";
             this.baseLabel35.Prefix = "";
             this.baseLabel35.Size = new System.Drawing.Size(71, 15);
@@ -185,7 +185,7 @@ namespace torrelio {
             this.baseLabel34.GroupId = "";
             this.baseLabel34.IsDynamic = false;
             this.baseLabel34.Location = new System.Drawing.Point(218, 93);
-            this.baseLabel34.MaxLength = 2147483647;
+            this.baseLabel34.MaxLength = int.MaxValue;
             this.baseLabel34.Name = "baseLabel34";
             this.baseLabel34.Prefix = "";
             this.baseLabel34.Size = new System.Drawing.Size(71, 15);
@@ -219,8 +219,8 @@ namespace torrelio {
             this.member_su.Location = new System.Drawing.Point(289, 89);
             this.member_su.LockReadOnlyMode = true;
             this.member_su.MaxLength = 10;
-            this.member_su.MaxValue = 2147483647;
-            this.member_su.MinValue = -2147483648;
+            this.member_su.MaxValue = int.MaxValue;
+            this.member_su.MinValue = int.MinValue;
             this.member_su.Name = "member_su";
             this.member_su.NameObject = null;
             this.member_su.ParentCode = null;
@@ -242,7 +242,7 @@ namespace torrelio {
             this.baseLabel33.GroupId = "";
             this.baseLabel33.IsDynamic = false;
             this.baseLabel33.Location = new System.Drawing.Point(40, 93);
-            this.baseLabel33.MaxLength = 2147483647;
+            this.baseLabel33.MaxLength = int.MaxValue;
             this.baseLabel33.Name = "baseLabel33";
             this.baseLabel33.Prefix = "";
             this.baseLabel33.Size = new System.Drawing.Size(39, 15);
@@ -276,8 +276,8 @@ namespace torrelio {
             this.yakuin_su.Location = new System.Drawing.Point(79, 89);
             this.yakuin_su.LockReadOnlyMode = true;
             this.yakuin_su.MaxLength = 10;
-            this.yakuin_su.MaxValue = 2147483647;
-            this.yakuin_su.MinValue = -2147483648;
+            this.yakuin_su.MaxValue = int.MaxValue;
+            this.yakuin_su.MinValue = int.MinValue;
             this.yakuin_su.Name = "yakuin_su";
             this.yakuin_su.NameObject = null;
             this.yakuin_su.ParentCode = null;
@@ -299,7 +299,7 @@ namespace torrelio {
             this.baseLabel32.GroupId = "";
             this.baseLabel32.IsDynamic = false;
             this.baseLabel32.Location = new System.Drawing.Point(8, 71);
-            this.baseLabel32.MaxLength = 2147483647;
+            this.baseLabel32.MaxLength = int.MaxValue;
             this.baseLabel32.Name = "baseLabel32";
             this.baseLabel32.Prefix = "";
             this.baseLabel32.Size = new System.Drawing.Size(71, 15);
@@ -333,8 +333,8 @@ namespace torrelio {
             this.nensyo.Location = new System.Drawing.Point(376, 38);
             this.nensyo.LockReadOnlyMode = true;
             this.nensyo.MaxLength = 10;
-            this.nensyo.MaxValue = 2147483647;
-            this.nensyo.MinValue = -2147483648;
+            this.nensyo.MaxValue = int.MaxValue;
+            this.nensyo.MinValue = int.MinValue;
             this.nensyo.Name = "nensyo";
             this.nensyo.NameObject = null;
             this.nensyo.ParentCode = null;
@@ -356,7 +356,7 @@ namespace torrelio {
             this.baseLabel31.GroupId = "";
             this.baseLabel31.IsDynamic = false;
             this.baseLabel31.Location = new System.Drawing.Point(337, 42);
-            this.baseLabel31.MaxLength = 2147483647;
+            this.baseLabel31.MaxLength = int.MaxValue;
             this.baseLabel31.Name = "baseLabel31";
             this.baseLabel31.Prefix = "";
             this.baseLabel31.Size = new System.Drawing.Size(39, 15);
@@ -370,7 +370,7 @@ namespace torrelio {
             this.baseLabel29.GroupId = "";
             this.baseLabel29.IsDynamic = false;
             this.baseLabel29.Location = new System.Drawing.Point(295, 42);
-            this.baseLabel29.MaxLength = 2147483647;
+            this.baseLabel29.MaxLength = int.MaxValue;
             this.baseLabel29.Name = "baseLabel29";
             this.baseLabel29.Prefix = "";
             this.baseLabel29.Size = new System.Drawing.Size(39, 15);
@@ -404,8 +404,8 @@ namespace torrelio {
             this.shihonkin.Location = new System.Drawing.Point(221, 38);
             this.shihonkin.LockReadOnlyMode = true;
             this.shihonkin.MaxLength = 10;
-            this.shihonkin.MaxValue = 2147483647;
-            this.shihonkin.MinValue = -2147483648;
+            this.shihonkin.MaxValue = int.MaxValue;
+            this.shihonkin.MinValue = int.MinValue;
             this.shihonkin.Name = "shihonkin";
             this.shihonkin.NameObject = null;
             this.shihonkin.ParentCode = null;
@@ -427,7 +427,7 @@ namespace torrelio {
             this.baseLabel26.GroupId = "";
             this.baseLabel26.IsDynamic = false;
             this.baseLabel26.Location = new System.Drawing.Point(170, 42);
-            this.baseLabel26.MaxLength = 2147483647;
+            this.baseLabel26.MaxLength = int.MaxValue;
             this.baseLabel26.Name = "baseLabel26";
             this.baseLabel26.Prefix = "";
             this.baseLabel26.Size = new System.Drawing.Size(55, 15);
@@ -461,8 +461,8 @@ namespace torrelio {
             this.setsuritsu_ym.Location = new System.Drawing.Point(74, 38);
             this.setsuritsu_ym.LockReadOnlyMode = true;
             this.setsuritsu_ym.MaxLength = 10;
-            this.setsuritsu_ym.MaxValue = 2147483647;
-            this.setsuritsu_ym.MinValue = -2147483648;
+            this.setsuritsu_ym.MaxValue = int.MaxValue;
+            this.setsuritsu_ym.MinValue = int.MinValue;
             this.setsuritsu_ym.Name = "setsuritsu_ym";
             this.setsuritsu_ym.NameObject = null;
             this.setsuritsu_ym.ParentCode = null;
@@ -483,7 +483,7 @@ namespace torrelio {
             this.baseLabel28.GroupId = "";
             this.baseLabel28.IsDynamic = false;
             this.baseLabel28.Location = new System.Drawing.Point(4, 42);
-            this.baseLabel28.MaxLength = 2147483647;
+            this.baseLabel28.MaxLength = int.MaxValue;
             this.baseLabel28.Name = "baseLabel28";
             this.baseLabel28.Prefix = "";
             this.baseLabel28.Size = new System.Drawing.Size(71, 15);
@@ -518,8 +518,8 @@ namespace torrelio {
             this.daihyo_nm.Location = new System.Drawing.Point(318, 6);
             this.daihyo_nm.LockReadOnlyMode = true;
             this.daihyo_nm.MaxLength = 10;
-            this.daihyo_nm.MaxValue = 2147483647;
-            this.daihyo_nm.MinValue = -2147483648;
+            this.daihyo_nm.MaxValue = int.MaxValue;
+            this.daihyo_nm.MinValue = int.MinValue;
             this.daihyo_nm.Name = "daihyo_nm";
             this.daihyo_nm.NameObject = null;
             this.daihyo_nm.ParentCode = null;
@@ -540,7 +540,7 @@ namespace torrelio {
             this.baseLabel25.GroupId = "";
             this.baseLabel25.IsDynamic = false;
             this.baseLabel25.Location = new System.Drawing.Point(236, 10);
-            this.baseLabel25.MaxLength = 2147483647;
+            this.baseLabel25.MaxLength = int.MaxValue;
             this.baseLabel25.Name = "baseLabel25";
             this.baseLabel25.Prefix = "";
             this.baseLabel25.Size = new System.Drawing.Size(87, 15);
@@ -575,8 +575,8 @@ namespace torrelio {
             this.daihyo_yaku.Location = new System.Drawing.Point(79, 8);
             this.daihyo_yaku.LockReadOnlyMode = true;
             this.daihyo_yaku.MaxLength = 10;
-            this.daihyo_yaku.MaxValue = 2147483647;
-            this.daihyo_yaku.MinValue = -2147483648;
+            this.daihyo_yaku.MaxValue = int.MaxValue;
+            this.daihyo_yaku.MinValue = int.MinValue;
             this.daihyo_yaku.Name = "daihyo_yaku";
             this.daihyo_yaku.NameObject = null;
             this.daihyo_yaku.ParentCode = null;
@@ -597,7 +597,7 @@ namespace torrelio {
             this.baseLabel24.GroupId = "";
             this.baseLabel24.IsDynamic = false;
             this.baseLabel24.Location = new System.Drawing.Point(22, 12);
-            this.baseLabel24.MaxLength = 2147483647;
+            this.baseLabel24.MaxLength = int.MaxValue;
             this.baseLabel24.Name = "baseLabel24";
             this.baseLabel24.Prefix = "";
             this.baseLabel24.Size = new System.Drawing.Size(55, 15);
@@ -659,8 +659,8 @@ namespace torrelio {
             this.furi_biko.Location = new System.Drawing.Point(70, 155);
             this.furi_biko.LockReadOnlyMode = true;
             this.furi_biko.MaxLength = 10;
-            this.furi_biko.MaxValue = 2147483647;
-            this.furi_biko.MinValue = -2147483648;
+            this.furi_biko.MaxValue = int.MaxValue;
+            this.furi_biko.MinValue = int.MinValue;
             this.furi_biko.Multiline = true;
             this.furi_biko.Name = "furi_biko";
             this.furi_biko.NameObject = null;
@@ -683,7 +683,7 @@ namespace torrelio {
             this.baseLabel69.GroupId = "";
             this.baseLabel69.IsDynamic = false;
             this.baseLabel69.Location = new System.Drawing.Point(0, 135);
-            this.baseLabel69.MaxLength = 2147483647;
+            this.baseLabel69.MaxLength = int.MaxValue;
             this.baseLabel69.Name = "baseLabel69";
             this.baseLabel69.Prefix = "";
             this.baseLabel69.Size = new System.Drawing.Size(87, 15);
@@ -729,8 +729,8 @@ namespace torrelio {
             this.furi_koza_meigi_kana.Location = new System.Drawing.Point(70, 105);
             this.furi_koza_meigi_kana.LockReadOnlyMode = true;
             this.furi_koza_meigi_kana.MaxLength = 10;
-            this.furi_koza_meigi_kana.MaxValue = 2147483647;
-            this.furi_koza_meigi_kana.MinValue = -2147483648;
+            this.furi_koza_meigi_kana.MaxValue = int.MaxValue;
+            this.furi_koza_meigi_kana.MinValue = int.MinValue;
             this.furi_koza_meigi_kana.Name = "furi_koza_meigi_kana";
             this.furi_koza_meigi_kana.NameObject = null;
             this.furi_koza_meigi_kana.ParentCode = null;
@@ -771,8 +771,8 @@ namespace torrelio {
             this.furi_koza_meigi.Location = new System.Drawing.Point(70, 80);
             this.furi_koza_meigi.LockReadOnlyMode = true;
             this.furi_koza_meigi.MaxLength = 10;
-            this.furi_koza_meigi.MaxValue = 2147483647;
-            this.furi_koza_meigi.MinValue = -2147483648;
+            this.furi_koza_meigi.MaxValue = int.MaxValue;
+            this.furi_koza_meigi.MinValue = int.MinValue;
             this.furi_koza_meigi.Name = "furi_koza_meigi";
             this.furi_koza_meigi.NameObject = null;
             this.furi_koza_meigi.ParentCode = null;
@@ -812,8 +812,8 @@ namespace torrelio {
             this.furi_koza_kind.KeepBackColor = 0;
             this.furi_koza_kind.Location = new System.Drawing.Point(70, 55);
             this.furi_koza_kind.LockReadOnlyMode = true;
-            this.furi_koza_kind.MaxValue = 2147483647;
-            this.furi_koza_kind.MinValue = -2147483648;
+            this.furi_koza_kind.MaxValue = int.MaxValue;
+            this.furi_koza_kind.MinValue = int.MinValue;
             this.furi_koza_kind.Name = "furi_koza_kind";
             this.furi_koza_kind.NameObject = this.baseTextBox21;
             this.furi_koza_kind.ParentCode = null;
@@ -853,9 +853,9 @@ namespace torrelio {
             this.baseTextBox21.KeepBackColor = 0;
             this.baseTextBox21.Location = new System.Drawing.Point(125, 55);
             this.baseTextBox21.LockReadOnlyMode = false;
-            this.baseTextBox21.MaxLength = 2147483647;
-            this.baseTextBox21.MaxValue = 2147483647;
-            this.baseTextBox21.MinValue = -2147483648;
+            this.baseTextBox21.MaxLength = int.MaxValue;
+            this.baseTextBox21.MaxValue = int.MaxValue;
+            this.baseTextBox21.MinValue = int.MinValue;
             this.baseTextBox21.Name = "baseTextBox21";
             this.baseTextBox21.NameObject = null;
             this.baseTextBox21.ParentCode = null;
@@ -877,7 +877,7 @@ namespace torrelio {
             this.baseLabel39.GroupId = "";
             this.baseLabel39.IsDynamic = false;
             this.baseLabel39.Location = new System.Drawing.Point(0, 60);
-            this.baseLabel39.MaxLength = 2147483647;
+            this.baseLabel39.MaxLength = int.MaxValue;
             this.baseLabel39.Name = "baseLabel39";
             this.baseLabel39.Prefix = "";
             this.baseLabel39.Size = new System.Drawing.Size(71, 15);
@@ -911,8 +911,8 @@ namespace torrelio {
             this.furi_shiten_kana.Location = new System.Drawing.Point(290, 30);
             this.furi_shiten_kana.LockReadOnlyMode = true;
             this.furi_shiten_kana.MaxLength = 12;
-            this.furi_shiten_kana.MaxValue = 2147483647;
-            this.furi_shiten_kana.MinValue = -2147483648;
+            this.furi_shiten_kana.MaxValue = int.MaxValue;
+            this.furi_shiten_kana.MinValue = int.MinValue;
             this.furi_shiten_kana.Name = "furi_shiten_kana";
             this.furi_shiten_kana.NameObject = null;
             this.furi_shiten_kana.ParentCode = null;
@@ -953,8 +953,8 @@ namespace torrelio {
             this.furi_shiten_cd.Location = new System.Drawing.Point(70, 30);
             this.furi_shiten_cd.LockReadOnlyMode = true;
             this.furi_shiten_cd.MaxLength = 10;
-            this.furi_shiten_cd.MaxValue = 2147483647;
-            this.furi_shiten_cd.MinValue = -2147483648;
+            this.furi_shiten_cd.MaxValue = int.MaxValue;
+            this.furi_shiten_cd.MinValue = int.MinValue;
             this.furi_shiten_cd.Name = "furi_shiten_cd";
             this.furi_shiten_cd.NameObject = null;
             this.furi_shiten_cd.ParentCode = null;

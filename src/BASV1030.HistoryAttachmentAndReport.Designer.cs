@@ -126,7 +126,7 @@ namespace torrelio
             this.baseLabel84.GroupId = "rymd";
             this.baseLabel84.IsDynamic = false;
             this.baseLabel84.Location = new System.Drawing.Point(540, 5);
-            this.baseLabel84.MaxLength = 2147483647;
+            this.baseLabel84.MaxLength = int.MaxValue;
             this.baseLabel84.Name = "baseLabel84";
             this.baseLabel84.Prefix = "";
             this.baseLabel84.Size = new System.Drawing.Size(23, 15);
@@ -163,8 +163,8 @@ namespace torrelio
             this.syori_ymd_fr_d.KeepBackColor = -1;
             this.syori_ymd_fr_d.Location = new System.Drawing.Point(420, 0);
             this.syori_ymd_fr_d.LockReadOnlyMode = true;
-            this.syori_ymd_fr_d.MaxValue = 2147483647;
-            this.syori_ymd_fr_d.MinValue = -2147483648;
+            this.syori_ymd_fr_d.MaxValue = int.MaxValue;
+            this.syori_ymd_fr_d.MinValue = int.MinValue;
             this.syori_ymd_fr_d.Name = "syori_ymd_fr_d";
             this.syori_ymd_fr_d.NameObject = null;
             this.syori_ymd_fr_d.ParentCode = null;
@@ -202,7 +202,7 @@ namespace torrelio
             this.baseLabel85.GroupId = "rymd";
             this.baseLabel85.IsDynamic = false;
             this.baseLabel85.Location = new System.Drawing.Point(345, 5);
-            this.baseLabel85.MaxLength = 2147483647;
+            this.baseLabel85.MaxLength = int.MaxValue;
             this.baseLabel85.Name = "baseLabel85";
             this.baseLabel85.Prefix = "";
             this.baseLabel85.Size = new System.Drawing.Size(71, 15);
@@ -219,7 +219,7 @@ namespace torrelio
             this.lbl_listCount_2.GroupId = "";
             this.lbl_listCount_2.IsDynamic = false;
             this.lbl_listCount_2.Location = new System.Drawing.Point(563, 4);
-            this.lbl_listCount_2.MaxLength = 2147483647;
+            this.lbl_listCount_2.MaxLength = int.MaxValue;
             this.lbl_listCount_2.Name = "lbl_listCount_2";
             this.lbl_listCount_2.Prefix = "";
             this.lbl_listCount_2.Size = new System.Drawing.Size(79, 19);
@@ -236,7 +236,7 @@ namespace torrelio
             this.baseLabel52.GroupId = "";
             this.baseLabel52.IsDynamic = false;
             this.baseLabel52.Location = new System.Drawing.Point(643, 4);
-            this.baseLabel52.MaxLength = 2147483647;
+            this.baseLabel52.MaxLength = int.MaxValue;
             this.baseLabel52.Name = "baseLabel52";
             this.baseLabel52.Prefix = "";
             this.baseLabel52.Size = new System.Drawing.Size(20, 19);
@@ -341,7 +341,7 @@ namespace torrelio
             this.baseLabel12.GroupId = "";
             this.baseLabel12.IsDynamic = false;
             this.baseLabel12.Location = new System.Drawing.Point(5, 5);
-            this.baseLabel12.MaxLength = 2147483647;
+            this.baseLabel12.MaxLength = int.MaxValue;
             this.baseLabel12.Name = "baseLabel12";
             this.baseLabel12.Prefix = "";
             this.baseLabel12.Size = new System.Drawing.Size(327, 15);
@@ -373,7 +373,7 @@ namespace torrelio
             this.baseLabel56.GroupId = "";
             this.baseLabel56.IsDynamic = false;
             this.baseLabel56.Location = new System.Drawing.Point(6, 5);
-            this.baseLabel56.MaxLength = 2147483647;
+            this.baseLabel56.MaxLength = int.MaxValue;
             this.baseLabel56.Name = "baseLabel56";
             this.baseLabel56.Prefix = "";
             this.baseLabel56.Size = new System.Drawing.Size(327, 15);
@@ -389,7 +389,7 @@ namespace torrelio
             this.lbl_listCount_3.GroupId = "";
             this.lbl_listCount_3.IsDynamic = false;
             this.lbl_listCount_3.Location = new System.Drawing.Point(563, 4);
-            this.lbl_listCount_3.MaxLength = 2147483647;
+            this.lbl_listCount_3.MaxLength = int.MaxValue;
             this.lbl_listCount_3.Name = "lbl_listCount_3";
             this.lbl_listCount_3.Prefix = "";
             this.lbl_listCount_3.Size = new System.Drawing.Size(79, 19);
@@ -406,7 +406,7 @@ namespace torrelio
             this.baseLabel54.GroupId = "";
             this.baseLabel54.IsDynamic = false;
             this.baseLabel54.Location = new System.Drawing.Point(643, 4);
-            this.baseLabel54.MaxLength = 2147483647;
+            this.baseLabel54.MaxLength = int.MaxValue;
             this.baseLabel54.Name = "baseLabel54";
             this.baseLabel54.Prefix = "";
             this.baseLabel54.Size = new System.Drawing.Size(20, 19);
@@ -524,7 +524,7 @@ namespace torrelio
             this.lbl_listCount_5.GroupId = "";
             this.lbl_listCount_5.IsDynamic = false;
             this.lbl_listCount_5.Location = new System.Drawing.Point(557, 6);
-            this.lbl_listCount_5.MaxLength = 2147483647;
+            this.lbl_listCount_5.MaxLength = int.MaxValue;
             this.lbl_listCount_5.Name = "lbl_listCount_5";
             this.lbl_listCount_5.Prefix = "";
             this.lbl_listCount_5.Size = new System.Drawing.Size(79, 19);
@@ -541,7 +541,7 @@ namespace torrelio
             this.baseLabel81.GroupId = "";
             this.baseLabel81.IsDynamic = false;
             this.baseLabel81.Location = new System.Drawing.Point(637, 6);
-            this.baseLabel81.MaxLength = 2147483647;
+            this.baseLabel81.MaxLength = int.MaxValue;
             this.baseLabel81.Name = "baseLabel81";
             this.baseLabel81.Prefix = "";
             this.baseLabel81.Size = new System.Drawing.Size(20, 19);
@@ -575,7 +575,7 @@ namespace torrelio
             this.baseLabel79.GroupId = "rireki";
             this.baseLabel79.IsDynamic = false;
             this.baseLabel79.Location = new System.Drawing.Point(5, 7);
-            this.baseLabel79.MaxLength = 2147483647;
+            this.baseLabel79.MaxLength = int.MaxValue;
             this.baseLabel79.Name = "baseLabel79";
             this.baseLabel79.Prefix = "";
             this.baseLabel79.Size = new System.Drawing.Size(359, 15);
@@ -692,7 +692,7 @@ namespace torrelio
             this.baseLabel67.GroupId = "record_ymd";
             this.baseLabel67.IsDynamic = false;
             this.baseLabel67.Location = new System.Drawing.Point(439, 15);
-            this.baseLabel67.MaxLength = 2147483647;
+            this.baseLabel67.MaxLength = int.MaxValue;
             this.baseLabel67.Name = "baseLabel67";
             this.baseLabel67.Prefix = "";
             this.baseLabel67.Size = new System.Drawing.Size(23, 15);
@@ -757,8 +757,8 @@ namespace torrelio
             this.frm_ymd.KeepBackColor = -1;
             this.frm_ymd.Location = new System.Drawing.Point(316, 12);
             this.frm_ymd.LockReadOnlyMode = true;
-            this.frm_ymd.MaxValue = 2147483647;
-            this.frm_ymd.MinValue = -2147483648;
+            this.frm_ymd.MaxValue = int.MaxValue;
+            this.frm_ymd.MinValue = int.MinValue;
             this.frm_ymd.Name = "frm_ymd";
             this.frm_ymd.NameObject = null;
             this.frm_ymd.ParentCode = null;
@@ -831,8 +831,8 @@ namespace torrelio
             this.to_ymd.KeepBackColor = -1;
             this.to_ymd.Location = new System.Drawing.Point(464, 12);
             this.to_ymd.LockReadOnlyMode = true;
-            this.to_ymd.MaxValue = 2147483647;
-            this.to_ymd.MinValue = -2147483648;
+            this.to_ymd.MaxValue = int.MaxValue;
+            this.to_ymd.MinValue = int.MinValue;
             this.to_ymd.Name = "to_ymd";
             this.to_ymd.NameObject = null;
             this.to_ymd.ParentCode = null;
@@ -855,7 +855,7 @@ namespace torrelio
             this.baseLabel66.GroupId = "record_ymd";
             this.baseLabel66.IsDynamic = false;
             this.baseLabel66.Location = new System.Drawing.Point(260, 16);
-            this.baseLabel66.MaxLength = 2147483647;
+            this.baseLabel66.MaxLength = int.MaxValue;
             this.baseLabel66.Name = "baseLabel66";
             this.baseLabel66.Prefix = "";
             this.baseLabel66.Size = new System.Drawing.Size(55, 15);
@@ -920,8 +920,8 @@ namespace torrelio
             this.eig_cd.KeepBackColor = 0;
             this.eig_cd.Location = new System.Drawing.Point(585, 10);
             this.eig_cd.LockReadOnlyMode = true;
-            this.eig_cd.MaxValue = 2147483647;
-            this.eig_cd.MinValue = -2147483648;
+            this.eig_cd.MaxValue = int.MaxValue;
+            this.eig_cd.MinValue = int.MinValue;
             this.eig_cd.Name = "eig_cd";
             this.eig_cd.NameObject = this.eig_nm;
             this.eig_cd.ParentCode = null;
@@ -964,9 +964,9 @@ namespace torrelio
             this.eig_nm.KeepBackColor = 0;
             this.eig_nm.Location = new System.Drawing.Point(630, 10);
             this.eig_nm.LockReadOnlyMode = false;
-            this.eig_nm.MaxLength = 2147483647;
-            this.eig_nm.MaxValue = 2147483647;
-            this.eig_nm.MinValue = -2147483648;
+            this.eig_nm.MaxLength = int.MaxValue;
+            this.eig_nm.MaxValue = int.MaxValue;
+            this.eig_nm.MinValue = int.MinValue;
             this.eig_nm.Name = "eig_nm";
             this.eig_nm.NameObject = null;
             this.eig_nm.ParentCode = null;
