@@ -505,7 +505,7 @@ namespace torrelio
                 {
                     ProcessStartInfo proc = new ProcessStartInfo();
                     proc.FileName = _path;
-                    Process ps = Process.Start(proc);
+                    Process.Start(proc);
                 }
             }
         }
@@ -618,8 +618,8 @@ namespace torrelio
         /// 個別更新実施前のカスタマイズチェック
         /// </summary>
         /// <returns>True:チェックOK/False:NG->処理中断</returns>
-        protected override Boolean checkPrepareSaveCustom()        {
-            
+        protected override Boolean checkPrepareSaveCustom()
+        {
             // When codes are auto-numbered, the supplier code has to parse as a number so that the
             // next generated code can be worked out from it.
             if ("1".Equals(CodeUtil.getName("90", "msir_auto")))
@@ -632,9 +632,9 @@ namespace torrelio
                     return false;
                 }
             }
-                return true;
-         }
-       
+            return true;
+        }
+
         /// <summary>
         /// 個別更新実施前の派生クラス固有処理
         /// </summary>
@@ -694,25 +694,25 @@ namespace torrelio
 
             DataGridViewRow row =((BaseGrid)this.thisForm.getControl("grdList_doc")).Rows[rIdx];
 
-            String docApth = getNullString(row.Cells["file_name"].Value);
+            String docPath = getNullString(row.Cells["file_name"].Value);
             
             //空白セルに対してはファイル選択
             //何かのファイル名がはいっているセルに対しては、添付を展開して開く
-            if(string.IsNullOrEmpty(docApth) || isDrop)
+            if(string.IsNullOrEmpty(docPath) || isDrop)
             {
                 //D&D以外は
                 //アップロードファイル名を取得して文字列格納(空文字であればreturn）
                 if(!isDrop)
                 {
-                    docApth = getOpenFileDialog();
-                    if(string.IsNullOrEmpty(docApth))
+                    docPath = getOpenFileDialog();
+                    if(string.IsNullOrEmpty(docPath))
                     {
                         return;
                     }
                 }
 
                 //選択したパスのファイルを開き、ファイル有無チェック
-                FileInfo fin = new FileInfo(docApth);
+                FileInfo fin = new FileInfo(docPath);
                 if(!fin.Exists)
                 {
                     // ドロップされたフォルダ等のパスを空白行に残さない
@@ -720,10 +720,10 @@ namespace torrelio
                     return;
                 }
                 //バイナリデータ取得のための準備をして（アップロード）ファイルを開く
-                if(!string.IsNullOrEmpty(docApth))
+                if(!string.IsNullOrEmpty(docPath))
                 {
                     byte[] buf;
-                    using (System.IO.FileStream fs = new System.IO.FileStream(docApth, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
+                    using (System.IO.FileStream fs = new System.IO.FileStream(docPath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                     {
                         // Reads the whole file into memory at once; FileShare.ReadWrite lets a
                         // file that another program still has open be read.
@@ -732,7 +732,7 @@ namespace torrelio
                     }
 
                     //ファイル名を格納
-                    row.Cells["file_name"].Value = Path.GetFileName(docApth);
+                    row.Cells["file_name"].Value = Path.GetFileName(docPath);
 
                     //削除→登録(※登録は常に一行)
                     string sql = "delete from w_den_atch where s_id = " + getSessionString("s_id") + " and row_no = " + rIdx + ";";
@@ -763,7 +763,7 @@ namespace torrelio
                 String path = Path.GetTempPath();
                 SafeCreateDirectory(path);
                 //ファイルの展開先を構築
-                String docName = Path.GetFileName(docApth);
+                String docName = Path.GetFileName(docPath);
                 if (string.IsNullOrEmpty(docName))
                 {
                     return;
@@ -778,14 +778,13 @@ namespace torrelio
                     //Win関連付けで展開したファイルを起動
                     ProcessStartInfo proc = new ProcessStartInfo();
                     proc.FileName = fName;
-                    Process ps = Process.Start(proc);
+                    Process.Start(proc);
                 }
             }
         }
 
         /// <summary>
-        /// Returns null when the folder already exists, so callers cannot use the result to reach
-        /// the directory.
+        /// Creates the folder when it is missing; returns null when it already exists.
         /// </summary>
         public static DirectoryInfo SafeCreateDirectory(String path)
         {
@@ -1002,19 +1001,19 @@ namespace torrelio
                 }
 
                 //送信するファイルの参照を求めるダイアログを開く
-                String csvFileName = getOpenFileDialog();
+                String filePath = getOpenFileDialog();
 
-                if (!String.IsNullOrEmpty(csvFileName))
+                if (!String.IsNullOrEmpty(filePath))
                 {
                     byte[] buf;
-                    using (System.IO.FileStream fs = new System.IO.FileStream(csvFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
+                    using (System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                     {
                         buf = new byte[fs.Length];
                         fs.Read(buf, 0, buf.Length);
                     }
 
                     //ファイル名
-                    String fileName =Path.GetFileName(csvFileName);
+                    String fileName =Path.GetFileName(filePath);
 
                     //ファイル名を画面情報へ設定
                     setSessionLocalString("file_name", sqlString(fileName));
