@@ -132,7 +132,7 @@ namespace torrelio
             this.baseLabel84.Size = new System.Drawing.Size(23, 15);
             this.baseLabel84.TabIndex = 10326;
             this.baseLabel84.Text = "～";
-            this.baseLabel84.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel84.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel84.Value = "～";
             this.baseLabel84.Visible = false;
             // 
@@ -175,7 +175,7 @@ namespace torrelio
             this.syori_ymd_fr_d.Size = new System.Drawing.Size(90, 22);
             this.syori_ymd_fr_d.StaticMode = true;
             this.syori_ymd_fr_d.TabIndex = 10323;
-            this.syori_ymd_fr_d.TextKind = ((ControlUtil.TextKinds)(3));
+            this.syori_ymd_fr_d.TextKind = ControlUtil.TextKinds.Date;
             this.syori_ymd_fr_d.ToUpper = false;
             this.syori_ymd_fr_d.Value = "";
             this.syori_ymd_fr_d.Visible = false;
@@ -208,7 +208,7 @@ namespace torrelio
             this.baseLabel85.Size = new System.Drawing.Size(71, 15);
             this.baseLabel85.TabIndex = 10324;
             this.baseLabel85.Text = "表示対象";
-            this.baseLabel85.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel85.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel85.Value = "表示対象";
             this.baseLabel85.Visible = false;
             // 
@@ -226,7 +226,7 @@ namespace torrelio
             this.lbl_listCount_2.TabIndex = 10317;
             this.lbl_listCount_2.Text = "0";
             this.lbl_listCount_2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount_2.TextKind = ((ControlUtil.TextKinds)(0));
+            this.lbl_listCount_2.TextKind = ControlUtil.TextKinds.None;
             this.lbl_listCount_2.Value = "0";
             // 
             // baseLabel52
@@ -243,7 +243,7 @@ namespace torrelio
             this.baseLabel52.TabIndex = 10318;
             this.baseLabel52.Text = "件";
             this.baseLabel52.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel52.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel52.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel52.Value = "件";
             // 
             // grdList_rireki_d
@@ -347,7 +347,7 @@ namespace torrelio
             this.baseLabel12.Size = new System.Drawing.Size(327, 15);
             this.baseLabel12.TabIndex = 10314;
             this.baseLabel12.Text = "伝票№のダブルクリックで各情報画面を表示";
-            this.baseLabel12.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel12.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel12.Value = "伝票№のダブルクリックで各情報画面を表示";
             // 
             // tab_payment
@@ -379,7 +379,7 @@ namespace torrelio
             this.baseLabel56.Size = new System.Drawing.Size(327, 15);
             this.baseLabel56.TabIndex = 10315;
             this.baseLabel56.Text = "請求日のダブルクリックで各情報画面を表示";
-            this.baseLabel56.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel56.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel56.Value = "請求日のダブルクリックで各情報画面を表示";
             // 
             // lbl_listCount_3
@@ -396,7 +396,7 @@ namespace torrelio
             this.lbl_listCount_3.TabIndex = 10310;
             this.lbl_listCount_3.Text = "0";
             this.lbl_listCount_3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount_3.TextKind = ((ControlUtil.TextKinds)(0));
+            this.lbl_listCount_3.TextKind = ControlUtil.TextKinds.None;
             this.lbl_listCount_3.Value = "0";
             // 
             // baseLabel54
@@ -413,7 +413,7 @@ namespace torrelio
             this.baseLabel54.TabIndex = 10311;
             this.baseLabel54.Text = "件";
             this.baseLabel54.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel54.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel54.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel54.Value = "件";
             // 
             // grdList_pay
@@ -531,7 +531,7 @@ namespace torrelio
             this.lbl_listCount_5.TabIndex = 10325;
             this.lbl_listCount_5.Text = "0";
             this.lbl_listCount_5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount_5.TextKind = ((ControlUtil.TextKinds)(0));
+            this.lbl_listCount_5.TextKind = ControlUtil.TextKinds.None;
             this.lbl_listCount_5.Value = "0";
             // 
             // baseLabel81
@@ -548,7 +548,7 @@ namespace torrelio
             this.baseLabel81.TabIndex = 10326;
             this.baseLabel81.Text = "件";
             this.baseLabel81.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel81.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel81.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel81.Value = "件";
             // 
             // btnDelDoc
@@ -581,7 +581,7 @@ namespace torrelio
             this.baseLabel79.Size = new System.Drawing.Size(359, 15);
             this.baseLabel79.TabIndex = 10323;
             this.baseLabel79.Text = "ダブルクリック、ドラッグ＆ドロップで資料登録";
-            this.baseLabel79.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel79.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel79.Value = "ダブルクリック、ドラッグ＆ドロップで資料登録";
             // 
             // grdList_doc
@@ -698,7 +698,7 @@ namespace torrelio
             this.baseLabel67.Size = new System.Drawing.Size(23, 15);
             this.baseLabel67.TabIndex = 10413;
             this.baseLabel67.Text = "～";
-            this.baseLabel67.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel67.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel67.Value = "～";
             this.baseLabel67.Visible = false;
             // 
@@ -769,7 +769,7 @@ namespace torrelio
             this.frm_ymd.Size = new System.Drawing.Size(90, 22);
             this.frm_ymd.StaticMode = false;
             this.frm_ymd.TabIndex = 10411;
-            this.frm_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.frm_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.frm_ymd.ToUpper = false;
             this.frm_ymd.Value = "";
             this.frm_ymd.Visible = false;
@@ -843,7 +843,7 @@ namespace torrelio
             this.to_ymd.Size = new System.Drawing.Size(90, 22);
             this.to_ymd.StaticMode = false;
             this.to_ymd.TabIndex = 10408;
-            this.to_ymd.TextKind = ((ControlUtil.TextKinds)(3));
+            this.to_ymd.TextKind = ControlUtil.TextKinds.Date;
             this.to_ymd.ToUpper = false;
             this.to_ymd.Value = "";
             this.to_ymd.Visible = false;
@@ -861,7 +861,7 @@ namespace torrelio
             this.baseLabel66.Size = new System.Drawing.Size(55, 15);
             this.baseLabel66.TabIndex = 10409;
             this.baseLabel66.Text = "指定日";
-            this.baseLabel66.TextKind = ((ControlUtil.TextKinds)(0));
+            this.baseLabel66.TextKind = ControlUtil.TextKinds.None;
             this.baseLabel66.Value = "指定日";
             this.baseLabel66.Visible = false;
             // 
@@ -933,7 +933,7 @@ namespace torrelio
             this.eig_cd.StaticMode = false;
             this.eig_cd.TabIndex = 10425;
             this.eig_cd.Text = "999";
-            this.eig_cd.TextKind = ((ControlUtil.TextKinds)(7));
+            this.eig_cd.TextKind = ControlUtil.TextKinds.Code;
             this.eig_cd.ToUpper = false;
             this.eig_cd.Value = "999";
             this.eig_cd.Visible = false;
