@@ -215,7 +215,7 @@ namespace torrelio
                 }
                 DbUtil.commit();
             }
-            catch (PostgresException ex) when (ex.SqlState == "23505")
+            catch (PostgresException ex) when (ex.SqlState == PostgresErrorCodes.UniqueViolation)
             {
                 MessageUtil.showMessage("HMSVCOMN_07", new String[] { getFieldString(keyName) });
                 focusField(keyName);
